@@ -1,4 +1,3 @@
-using Connect_UI;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,4 +1,3 @@
-using APITrackBarControl;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,4 +1,3 @@
-using AudioEffects.Properties;
 using System;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
@@ -9,94 +8,6 @@ namespace AudioEffects
 {
     public partial class Form1 : member_variable
     {
-        private UserControl_ComboBox userControl_ComboBox1;
-        private UserControl_CH userControl_CHout7;
-        private UserControl_CH userControl_CHout6;
-        private UserControl_CH userControl_CHout5;
-        private UserControl_CH userControl_CHout4;
-        private UserControl_CH userControl_CHout3;
-        private UserControl_CH userControl_CHout8;
-        private UserControl_CH userControl_CHout2;
-        private UserControl_CH userControl_CHout1;
-        private UserControl_CH userControl_CHin7;
-        private UserControl_CH userControl_CHin6;
-        private UserControl_CH userControl_CHin5;
-        private UserControl_CH userControl_CHin4;
-        private UserControl_CH userControl_CHin3;
-        private UserControl_CH userControl_CHin8;
-        private UserControl_CH userControl_CHin2;
-        private UserControl_CH userControl_CHin1;
-        private UserControl_Button2 control_buttonYxglqZjy_1;
-        private UserControl_Text userControl_TextyxglqQ1_8;
-        private UserControl_Text userControl_TextyxglqQ1_4;
-        private UserControl_Text userControl_TextyxglqG1_8;
-        private UserControl_Text userControl_TextyxglqG1_4;
-        private UserControl_Text userControl_TextyxglqF1_8;
-        private UserControl_Text userControl_TextyxglqF1_4;
-        private UserControl_Text userControl_TextyxglqQ1_7;
-        private UserControl_Text userControl_TextyxglqQ1_3;
-        private UserControl_Text userControl_TextyxglqG1_7;
-        private UserControl_Text userControl_TextyxglqG1_3;
-        private UserControl_Text userControl_TextyxglqF1_7;
-        private UserControl_Text userControl_TextyxglqF1_3;
-        private UserControl_Text userControl_TextyxglqQ1_6;
-        private UserControl_Text userControl_TextyxglqG1_6;
-        private UserControl_Text userControl_TextyxglqG1_2;
-        private UserControl_Text userControl_TextyxglqF1_6;
-        private UserControl_Text userControl_TextyxglqF1_2;
-        private UserControl_Text userControl_TextyxglqQ1_5;
-        private UserControl_Text userControl_TextyxglqQ1_1;
-        private UserControl_Text userControl_TextyxglqG1_5;
-        private UserControl_Text userControl_TextyxglqG1_1;
-        private UserControl_Text userControl_TextyxglqF1_5;
-        private UserControl_Text userControl_TextyxglqF1_1;
-        private Control_button control_buttonyxglqqbzt_1;
-        private UserControl_Choose userControl_Choose2;
-        private UserControl_Choose userControl_Choose3;
-        private Control_Oscillogram1 control_Oscillogram13;
-        private Control_button control_buttonysqzt_1;
-        private UserControl_Choose userControl_Choose4;
-        private UserControl_Choose userControl_Choose5;
-        private UserControl_Text userControl_TextyxglqQ1_2;
-        private UserControl_Text userControl_Textzdhyqzy_1;
-        private UserControl_Text userControl_Textzdhyq1_8;
-        private UserControl_Text userControl_Textzdhyq1_7;
-        private UserControl_Text userControl_Textzdhyq1_6;
-        private UserControl_Text userControl_Textzdhyq1_4;
-        private UserControl_Text userControl_Textzdhyq1_3;
-        private UserControl_Text userControl_Textzdhyq1_2;
-        private UserControl_Text userControl_Textzdhyq1_1;
-        private Control_trackBar control_trackBarzdhyqzyZ_1;
-        private Control_trackBar control_trackBarzdhyqsrzy1_8;
-        private Control_trackBar control_trackBarzdhyqsrzy1_7;
-        private Control_trackBar control_trackBarzdhyqsrzy1_6;
-        private Control_trackBar control_trackBarzdhyqsrzy1_5;
-        private Control_trackBar control_trackBarzdhyqsrzy1_4;
-        private Control_trackBar control_trackBarzdhyqsrzy1_3;
-        private Control_trackBar control_trackBarzdhyqsrzy1_2;
-        private Control_trackBar control_trackBarzdhyqsrzy1_1;
-        private UserControl_Text userControl_Textzdhyq1_5;
-        private Control_Oscillogram4 control_Oscillogram41;
-        private Control_button control_button7;
-        private CHChoose chChoose1;
-        private CHChoose chChoose2;
-        private CHChoose chChoose3;
-        private CHChoose chChoose4;
-        private CHChoose chChoose5;
-        private UserControl_CH userControl_CH1;
-        private UserControl_CH userControl_CH2;
-        private UserControl_CH userControl_CH17;
-        private UserControl_CH userControl_CH16;
-        private UserControl_CH userControl_CH15;
-        private UserControl_CH userControl_CH14;
-        private UserControl_CH userControl_CH13;
-        private UserControl_CH userControl_CH18;
-        private UserControl_CH userControl_CH12;
-        private UserControl_CH userControl_CH11;
-        private UpDown upDown4;
-        bool send_flag = false;
-        bool FGQ_flag = false;
-        int FGQ1_x = 0, FGQ1_y = 0, FGQ1_oct = 0, FGQ1_xyi = 0;
 
 
         /// <summary>
@@ -385,9 +296,8 @@ namespace AudioEffects
             }
         }
         /// <summary>
-        /// Band gain knob for the selected output. Packets go out only after send_flag is set,
-        /// which happens once the curve editor reports a drag; before that only the curve is
-        /// redrawn.
+        /// Band gain knob for the selected output. Packets go out while send_flag is set; it
+        /// is cleared only while the controls are being filled.
         /// </summary>
         private void userControl_TextyxglqG1_1_TextChanged2(object sender, KnobChangedEventArgs e)
         {

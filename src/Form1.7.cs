@@ -538,15 +538,15 @@ namespace AudioEffects
                 // back from the end, and the group number 10 is added at 12 back. Group 10 is the
                 // same slot of HyqKg_kZ that is updated here.
                 init_data38(0, 0, 0, 3, 3, 80);
-                this.data[this.data[0] - 8] += (byte)(chiose - 1);
-                this.data[this.data[0] - 12] += 10;
+                data[data[0] - 8] += (byte)(chiose - 1);
+                data[data[0] - 12] += 10;
                 // open_close_Zjm returns the new mask for the group. The control is then given
                 // that mask so its display matches what was sent.
-                this.initdata.HyqKg_kZ[10] = this.open_close_Zjm(this.initdata.HyqKg_kZ[10], this.data, chiose);
+                initdata.HyqKg_kZ[10] = this.open_close_Zjm(initdata.HyqKg_kZ[10], data, chiose);
                 this.cH_line3.HyqKg_kZ = initdata.HyqKg_kZ[10];
-                CalCrc32(this.data, this.data[0]);
+                CalCrc32(data, data[0]);
                 if (this.All_control() == 1)
-                    this.server.Send(this.data, this.data.Length);
+                    server.Send(data, data.Length);
 
         }
 
@@ -559,14 +559,14 @@ namespace AudioEffects
             }
             
                 init_data38(0, 0, 0, 3, 3, 80);
-                this.data[this.data[0] - 8] += (byte)(chiose - 1);
+                data[data[0] - 8] += (byte)(chiose - 1);
                 // Group 9. It is stored in HyqKg_kZ[9] and shared with the HBQ buttons.
-                this.data[this.data[0] - 12] += 9;
-                this.initdata.HyqKg_kZ[9] = this.open_close_Zjm(this.initdata.HyqKg_kZ[9], this.data, chiose);
+                data[data[0] - 12] += 9;
+                initdata.HyqKg_kZ[9] = this.open_close_Zjm(initdata.HyqKg_kZ[9], data, chiose);
                 this.cH_line2._Dock= initdata.HyqKg_kZ[9];
-                CalCrc32(this.data, this.data[0]);
+                CalCrc32(data, data[0]);
                 if (this.All_control() == 1)
-                    this.server.Send(this.data, this.data.Length);
+                    server.Send(data, data.Length);
             
            
         }
@@ -592,15 +592,15 @@ namespace AudioEffects
                     
            
                 init_data38(0, 0, 0, 3, 3, 80);
-                this.data[this.data[0] - 8] += (byte)(numZm - 1);
+                data[data[0] - 8] += (byte)(numZm - 1);
                 // Group 10 again, shared with cH_line3. SethyqKg_kZ then redraws the eight SPL
                 // buttons from the updated mask.
-                this.data[this.data[0] - 12] += 10;
-                this.initdata.HyqKg_kZ[10] = this.open_close_Zjm(this.initdata.HyqKg_kZ[10], this.data, numZm);
+                data[data[0] - 12] += 10;
+                initdata.HyqKg_kZ[10] = this.open_close_Zjm(initdata.HyqKg_kZ[10], data, numZm);
 
-                CalCrc32(this.data, this.data[0]);
+                CalCrc32(data, data[0]);
                 if (this.All_control() == 1)
-                    this.server.Send(this.data, this.data.Length);
+                    server.Send(data, data.Length);
 
 
                 SethyqKg_kZ();
@@ -617,7 +617,7 @@ namespace AudioEffects
                     };
             for (int i = 0; i < 8; i++)
             {
-                statusShowspl(btAr2[i], this.initdata.HyqKg_kZ[10], i + 1);
+                statusShowspl(btAr2[i], initdata.HyqKg_kZ[10], i + 1);
             }
         }
 
@@ -731,12 +731,12 @@ namespace AudioEffects
             // The sixth character of the name is the channel digit, for example "SYJCH4" gives 4.
             // Clicking the selected channel again deselects it (-1).
             int numZm = int.Parse(nameZm.Substring(5, 1));
-            if (this.initdata.SplkzTdxz_k == numZm)
-                this.initdata.SplkzTdxz_k = -1;
+            if (initdata.SplkzTdxz_k == numZm)
+                initdata.SplkzTdxz_k = -1;
             else
-                this.initdata.SplkzTdxz_k = numZm;
+                initdata.SplkzTdxz_k = numZm;
 
-            SYJTD(this.initdata.SplkzTdxz_k);
+            SYJTD(initdata.SplkzTdxz_k);
         }
 
         private void HbqTextCH1_TextChanged2(object sender)
@@ -899,12 +899,12 @@ namespace AudioEffects
             // The digit follows "priority", for example "priority2" gives 2. Clicking the selected
             // channel clears the selection.
             int numZm = int.Parse(nameZm.Substring(8, 1));
-            if (this.initdata.SbkzqTdxz_k == numZm)
-                this.initdata.SbkzqTdxz_k = -1;
+            if (initdata.SbkzqTdxz_k == numZm)
+                initdata.SbkzqTdxz_k = -1;
             else
-                this.initdata.SbkzqTdxz_k = numZm;
+                initdata.SbkzqTdxz_k = numZm;
 
-            SetHbqTD(this.initdata.SbkzqTdxz_k);
+            SetHbqTD(initdata.SbkzqTdxz_k);
         }
 
         private void SetHBQStyle(int chiose)
@@ -950,7 +950,7 @@ namespace AudioEffects
                     };
             for (int i = 0; i < 8; i++)
             {
-                statusShowspl(btAr2[i], this.initdata.HyqKg_kZ[9], i + 1);
+                statusShowspl(btAr2[i], initdata.HyqKg_kZ[9], i + 1);
             }
         }
 
@@ -979,16 +979,16 @@ namespace AudioEffects
             int numZm = numZm1;
            
                 init_data38(0, 0, 0, 3, 3, 80);
-                this.data[this.data[0] - 8] += (byte)(numZm - 1);
+                data[data[0] - 8] += (byte)(numZm - 1);
                 // Group 9, the same mask as cH_line2. The line control is updated to match before
                 // the packet goes out.
-                this.data[this.data[0] - 12] += 9;
-                this.initdata.HyqKg_kZ[9] = this.open_close_Zjm(this.initdata.HyqKg_kZ[9], this.data, numZm);
+                data[data[0] - 12] += 9;
+                initdata.HyqKg_kZ[9] = this.open_close_Zjm(initdata.HyqKg_kZ[9], data, numZm);
                
                 this.cH_line2._Dock = initdata.HyqKg_kZ[9];
-                CalCrc32(this.data, this.data[0]);
+                CalCrc32(data, data[0]);
                 if (this.All_control() == 1)
-                    this.server.Send(this.data, this.data.Length);
+                    server.Send(data, data.Length);
                 ShuaXinHBQ();   
         }
 
@@ -999,7 +999,7 @@ namespace AudioEffects
                     };
             for (int i = 0; i < 8; i++)
             {
-                statusShowspl(btAr2[i], this.initdata.HyqKg_kZ[8], i + 1);
+                statusShowspl(btAr2[i], initdata.HyqKg_kZ[8], i + 1);
             }
         }
 
@@ -1013,15 +1013,15 @@ namespace AudioEffects
             int numZm = numZm1;
            
                 init_data38(0, 0, 0, 3, 3, 80);
-                this.data[this.data[0] - 8] += (byte)(numZm - 1);
+                data[data[0] - 8] += (byte)(numZm - 1);
                 // Group 8 mask. ZjmTD runs before the checksum, so any bytes it writes are
                 // included.
-                this.data[this.data[0] - 12] += 8;
-                this.initdata.HyqKg_kZ[8] = this.open_close_Zjm(this.initdata.HyqKg_kZ[8], this.data, numZm);
+                data[data[0] - 12] += 8;
+                initdata.HyqKg_kZ[8] = this.open_close_Zjm(initdata.HyqKg_kZ[8], data, numZm);
                 ZjmTD();
-                CalCrc32(this.data, this.data[0]);
+                CalCrc32(data, data[0]);
                 if (this.All_control() == 1)
-                    this.server.Send(this.data, this.data.Length);
+                    server.Send(data, data.Length);
                 ShuaXinHYQ();
 
         }
@@ -1039,7 +1039,7 @@ namespace AudioEffects
             // The switch state packet for the auto-off block. The name digit gives the channel,
             // for example "hyqkg3" gives 3, added 0-based at 12 back.
             init_data38(0, 8, 0, 3, 6, 200);
-            this.data[data[0] - 12] += (byte)(numZm - 1);
+            data[data[0] - 12] += (byte)(numZm - 1);
             initdata.ZdhyqKg_k = open_close_Zjm(initdata.ZdhyqKg_k, data, numZm);
             // The button face is set from the bit just returned by open_close_Zjm, so the display
             // follows the stored mask.
@@ -1047,9 +1047,9 @@ namespace AudioEffects
                 _btn.OFF();
             else
                 _btn.On();
-            CalCrc32(this.data, this.data[0]);
+            CalCrc32(data, data[0]);
             if (this.All_control() == 1)
-                this.server.Send(this.data, this.data.Length);
+                server.Send(data, data.Length);
         }
 
         private void hyqkg1_OnShuzhigengxin(object sender, int value)//设置自动灭灯
@@ -1062,15 +1062,15 @@ namespace AudioEffects
             if (value == 11)//发按钮状态消息
             {
                 init_data38(0, 8, 0, 3, 6, 200);
-                this.data[data[0] - 12] += (byte)(numZm - 1);
+                data[data[0] - 12] += (byte)(numZm - 1);
                 initdata.ZdhyqKg_k = open_close_Zjm(initdata.ZdhyqKg_k, data, numZm);
                 if (((initdata.ZdhyqKg_k >> (numZm - 1)) & 0x01) == 0)
                     _btn.OFF();
                 else
                     _btn.On();
-                CalCrc32(this.data, this.data[0]);
+                CalCrc32(data, data[0]);
                 if (this.All_control() == 1)
-                    this.server.Send(this.data, this.data.Length);
+                    server.Send(data, data.Length);
             }
             else//发送延时时间消息
             {
@@ -1079,11 +1079,11 @@ namespace AudioEffects
                 // example a value of 5 is sent as 4.
                 int _Value = _btn.Value - 1;
                 int_byte(_Value, data);
-                this.data[data[0] - 12] += (byte)(numZm - 1);
-                this.initdata.ZdhyqPr_V[numZm - 1] = _Value;
-                CalCrc32(this.data, this.data[0]);
+                data[data[0] - 12] += (byte)(numZm - 1);
+                initdata.ZdhyqPr_V[numZm - 1] = _Value;
+                CalCrc32(data, data[0]);
                 if (this.All_control() == 1)
-                    this.server.Send(this.data, this.data.Length);
+                    server.Send(data, data.Length);
             }
         }
 

@@ -10,10 +10,8 @@ using System.Security.Policy;
 using System.Security.Cryptography;
 using System.Dynamic;
 using System.Runtime.CompilerServices;
-using audiotest;
 using System.Linq.Expressions;
 using System.Management;
-using audiotest.Class;
 using System.Net.Sockets;
 using System.Security;
 

@@ -714,15 +714,15 @@ namespace AudioEffects
         private NLabel nLabel13;
         private UserControl_CH HbqTextCH3;
         private NLabel nLabel9;
-        private NLabel object_07a5b949_04ad_4d97_bc11_8af8940fe18a;
+        private NLabel nLabelHbqCH3;
         private NLabel nLabel4;
         private UserControl_CH HbqTextCH5;
         private NLabel nLabel22;
-        private NLabel object_a3a7c130_e78b_4ad7_9a69_dbdbc1f22e8e;
+        private NLabel nLabelHbqCH5;
         private NLabel nLabel10;
         private UserControl_CH HbqTextCH2;
         private NLabel nLabel3;
-        private NLabel object_fb12c908_5404_4c0d_aac3_fe532095206a;
+        private NLabel nLabelHbqCH2;
         private NLabel nLabel2;
         /// <summary>
         /// The eight Hyqkg controls are declared out of numeric order. Code that needs them by

@@ -7,7 +7,6 @@ using System.Reflection;
 
 using System.IO.Ports;
 using System.Net.Sockets;
-using 小喇叭;
 
 using System.Management;
 
@@ -659,6 +658,12 @@ namespace AudioEffects
                     }
                 }
             }
+        }
+
+        // Drag ended on the input curve: the cached FGQ1/FGQ2 templates are rebuilt on the next drag.
+        private void control_Oscillogram11_FGQ1()
+        {
+            FGQ_flag = true;
         }
 
         private void control_Oscillogram11_FGQ2()

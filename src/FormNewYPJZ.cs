@@ -144,8 +144,8 @@ namespace AudioEffects
 				{
 					// An input is clickable only when both its SbkzqKg_k and SplkzKg_k bits are
 					// clear.
-					if ((FormNewYPJZ.initdata.SbkzqKg_k >> i & 1U) == 0U && (FormNewYPJZ.initdata.SplkzKg_k >> i & 1U) == 0U) array[i].Enabled = true; else array[i].Enabled = false;
-					if ((FormNewYPJZ.initdata.SplkzKg_k >> i & 1U) == 0U)
+					if ((initdata.SbkzqKg_k >> i & 1U) == 0U && (initdata.SplkzKg_k >> i & 1U) == 0U) array[i].Enabled = true; else array[i].Enabled = false;
+					if ((initdata.SplkzKg_k >> i & 1U) == 0U)
 					{
 						// A clear SplkzKg_k bit gives SPL 3 and a set bit gives 1. DUCK follows
 						// SbkzqKg_k the same way, with 4 and 2.
@@ -155,7 +155,7 @@ namespace AudioEffects
 					{
 						button[i].SPL = 1;
 					}
-					if ((FormNewYPJZ.initdata.SbkzqKg_k >> i & 1U) == 0U)
+					if ((initdata.SbkzqKg_k >> i & 1U) == 0U)
 					{
 						button[i].DUCK = 4;
 					}
@@ -194,7 +194,7 @@ namespace AudioEffects
 			int counts = 10;
 			for (int x = 0; x < 8; x++)
 			{
-				if (this.image_buttonCircle_fan(FormNewYPJZ.initdata.HyqKg_kZ[counts], x + 1))
+				if (this.image_buttonCircle_fan(initdata.HyqKg_kZ[counts], x + 1))
 				{
 					array2[x].Status = 1;
 				}
@@ -206,7 +206,7 @@ namespace AudioEffects
 			counts = 8;
 			for (int x = 0; x < 8; x++)
 			{
-				if (this.image_buttonCircle_fan(FormNewYPJZ.initdata.HyqKg_kZ[counts], x + 1))
+				if (this.image_buttonCircle_fan(initdata.HyqKg_kZ[counts], x + 1))
 				{
 					array3[x].Status = 1;
 				}
@@ -313,7 +313,7 @@ namespace AudioEffects
 			int cou = num - 1;
 			for (int i = 0; i < 8; i++)
 			{
-				if (image_buttonCircle_fan(FormNewYPJZ.initdata.HyqKg_kZ[cou], i + 1))
+				if (image_buttonCircle_fan(initdata.HyqKg_kZ[cou], i + 1))
 				{
 					list.Add(output[i]);
 				}
@@ -360,7 +360,7 @@ namespace AudioEffects
 
 			// The local route word is updated here too, so NewPaint and Look reflect the change
 			// without reading anything back.
-			FormNewYPJZ.initdata.HyqKg_kZ[xs - 1] = open_close_Zjm(FormNewYPJZ.initdata.HyqKg_kZ[xs - 1], member_variable.data, rby);
+			initdata.HyqKg_kZ[xs - 1] = open_close_Zjm(initdata.HyqKg_kZ[xs - 1], member_variable.data, rby);
 
 			AudioEffects.member_variable.CalCrc32(member_variable.data, member_variable.data[0]);
 			try
@@ -375,7 +375,7 @@ namespace AudioEffects
 			}
 			// When All_control() returns 1, the same packet is sent a second time outside the try,
 			// so a failure there is not caught.
-			if (FormNewYPJZ.All_control() == 1) AudioEffects.member_variable.server.Send(AudioEffects.member_variable.data, AudioEffects.member_variable.data.Length);
+			if (All_control() == 1) AudioEffects.member_variable.server.Send(AudioEffects.member_variable.data, AudioEffects.member_variable.data.Length);
 		}
 
 		private int GetXY(UserControl_Button2 ubt)
@@ -435,7 +435,7 @@ namespace AudioEffects
 			int cou = num - 1;
 			for (int i = 0; i < 8; i++)
 			{
-				if (image_buttonCircle_fan(FormNewYPJZ.initdata.HyqKg_kZ[i], cou + 1))
+				if (image_buttonCircle_fan(initdata.HyqKg_kZ[i], cou + 1))
 				{
 					list.Add(input[i]);
 				}
@@ -457,7 +457,7 @@ namespace AudioEffects
 				{
 					// HyqKg_kZ[x] holds input x+1's routes as one bit per output, and a line is
 					// drawn for each clear bit.
-					if (image_buttonCircle_fan(FormNewYPJZ.initdata.HyqKg_kZ[x], y + 1))
+					if (image_buttonCircle_fan(initdata.HyqKg_kZ[x], y + 1))
 					{
 						Pen p = new Pen(Color.White, 1f);
 						if (x < 8) g.DrawLine(p, point_input[x], point_output[y]);

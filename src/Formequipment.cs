@@ -1,5 +1,3 @@
-using AudioEffects.Properties;
-using ns1;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

@@ -169,6 +169,7 @@ namespace AudioEffects
 		// ...........................................
 		#region
 		public static bool ZX_flag = true; 
+		public static bool VELVIDEX_flag = false;
 
 		//压缩功能是否测试
 		public static bool GESSTON_flag = false;  

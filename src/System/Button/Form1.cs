@@ -1,20 +1,10 @@
 using System;
-using System.Control_rectangle;
-using System.Control_labels;
-using System.Control_combobox;
-using System.Control_panel;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Management;
 using System.IO.Ports;
 using System.Timers;
-using System.Structures;
-using System.Button;
-using System.array_button;
 
-namespace System.Button
-{
-}
 namespace AudioEffects
 {
     using Control = System.Windows.Forms.Control;
