@@ -49,7 +49,7 @@ namespace AudioEffects
             {
                 // If the connect throws, the flag marks the device as unreachable and construction
                 // goes on.
-                server.Connect("192.168.1.155", 7777);
+                server.Connect(DeviceIp, 7777);
             }
 
             catch

@@ -442,7 +442,7 @@ namespace AudioEffects
 			userControl_TextyxglqQ1_8.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqQ1_8.TabIndex = 559;
 			userControl_TextyxglqQ1_8.typeText = 1;
-			userControl_TextyxglqQ1_8.Value = 2.0;
+			userControl_TextyxglqQ1_8.Value = 2;
 			userControl_TextyxglqQ1_8.TextChanged2 += userControl_TextyxglqQ1_1_TextChanged2;
 			userControl_TextyxglqQ1_4._ForeColor = System.Drawing.Color.FromArgb(190, 215, 39);
 			userControl_TextyxglqQ1_4.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqQ1_4.BackgroundImage");
@@ -456,7 +456,7 @@ namespace AudioEffects
 			userControl_TextyxglqQ1_4.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqQ1_4.TabIndex = 559;
 			userControl_TextyxglqQ1_4.typeText = 1;
-			userControl_TextyxglqQ1_4.Value = 2.0;
+			userControl_TextyxglqQ1_4.Value = 2;
 			userControl_TextyxglqQ1_4.TextChanged2 += userControl_TextyxglqQ1_1_TextChanged2;
 			userControl_TextyxglqG1_8._ForeColor = System.Drawing.Color.FromArgb(190, 215, 39);
 			userControl_TextyxglqG1_8.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqG1_8.BackgroundImage");
@@ -496,7 +496,7 @@ namespace AudioEffects
 			userControl_TextyxglqF1_8.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqF1_8.TabIndex = 559;
 			userControl_TextyxglqF1_8.typeText = 1;
-			userControl_TextyxglqF1_8.Value = 20.0;
+			userControl_TextyxglqF1_8.Value = 20;
 			userControl_TextyxglqF1_8.TextChanged2 += userControl_TextyxglqF1_1_TextChanged2;
 			userControl_TextyxglqF1_4._ForeColor = System.Drawing.Color.FromArgb(190, 215, 39);
 			userControl_TextyxglqF1_4.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqF1_4.BackgroundImage");
@@ -510,7 +510,7 @@ namespace AudioEffects
 			userControl_TextyxglqF1_4.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqF1_4.TabIndex = 559;
 			userControl_TextyxglqF1_4.typeText = 1;
-			userControl_TextyxglqF1_4.Value = 20.0;
+			userControl_TextyxglqF1_4.Value = 20;
 			userControl_TextyxglqF1_4.TextChanged2 += userControl_TextyxglqF1_1_TextChanged2;
 			userControl_TextyxglqQ1_7._ForeColor = System.Drawing.Color.Magenta;
 			userControl_TextyxglqQ1_7.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqQ1_7.BackgroundImage");
@@ -524,7 +524,7 @@ namespace AudioEffects
 			userControl_TextyxglqQ1_7.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqQ1_7.TabIndex = 559;
 			userControl_TextyxglqQ1_7.typeText = 1;
-			userControl_TextyxglqQ1_7.Value = 2.0;
+			userControl_TextyxglqQ1_7.Value = 2;
 			userControl_TextyxglqQ1_7.TextChanged2 += userControl_TextyxglqQ1_1_TextChanged2;
 			userControl_TextyxglqQ1_3._ForeColor = System.Drawing.Color.Magenta;
 			userControl_TextyxglqQ1_3.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqQ1_3.BackgroundImage");
@@ -538,7 +538,7 @@ namespace AudioEffects
 			userControl_TextyxglqQ1_3.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqQ1_3.TabIndex = 559;
 			userControl_TextyxglqQ1_3.typeText = 1;
-			userControl_TextyxglqQ1_3.Value = 2.0;
+			userControl_TextyxglqQ1_3.Value = 2;
 			userControl_TextyxglqQ1_3.TextChanged2 += userControl_TextyxglqQ1_1_TextChanged2;
 			userControl_TextyxglqG1_7._ForeColor = System.Drawing.Color.Magenta;
 			userControl_TextyxglqG1_7.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqG1_7.BackgroundImage");
@@ -578,7 +578,7 @@ namespace AudioEffects
 			userControl_TextyxglqF1_7.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqF1_7.TabIndex = 559;
 			userControl_TextyxglqF1_7.typeText = 1;
-			userControl_TextyxglqF1_7.Value = 20.0;
+			userControl_TextyxglqF1_7.Value = 20;
 			userControl_TextyxglqF1_7.TextChanged2 += userControl_TextyxglqF1_1_TextChanged2;
 			userControl_TextyxglqF1_3._ForeColor = System.Drawing.Color.Magenta;
 			userControl_TextyxglqF1_3.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqF1_3.BackgroundImage");
@@ -592,7 +592,7 @@ namespace AudioEffects
 			userControl_TextyxglqF1_3.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqF1_3.TabIndex = 559;
 			userControl_TextyxglqF1_3.typeText = 1;
-			userControl_TextyxglqF1_3.Value = 20.0;
+			userControl_TextyxglqF1_3.Value = 20;
 			userControl_TextyxglqF1_3.TextChanged2 += userControl_TextyxglqF1_1_TextChanged2;
 			userControl_TextyxglqQ1_6._ForeColor = System.Drawing.Color.Magenta;
 			userControl_TextyxglqQ1_6.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqQ1_6.BackgroundImage");
@@ -606,7 +606,7 @@ namespace AudioEffects
 			userControl_TextyxglqQ1_6.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqQ1_6.TabIndex = 559;
 			userControl_TextyxglqQ1_6.typeText = 1;
-			userControl_TextyxglqQ1_6.Value = 2.0;
+			userControl_TextyxglqQ1_6.Value = 2;
 			userControl_TextyxglqQ1_6.TextChanged2 += userControl_TextyxglqQ1_1_TextChanged2;
 			userControl_TextyxglqG1_6._ForeColor = System.Drawing.Color.Magenta;
 			userControl_TextyxglqG1_6.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqG1_6.BackgroundImage");
@@ -646,7 +646,7 @@ namespace AudioEffects
 			userControl_TextyxglqF1_6.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqF1_6.TabIndex = 559;
 			userControl_TextyxglqF1_6.typeText = 1;
-			userControl_TextyxglqF1_6.Value = 20.0;
+			userControl_TextyxglqF1_6.Value = 20;
 			userControl_TextyxglqF1_6.TextChanged2 += userControl_TextyxglqF1_1_TextChanged2;
 			userControl_TextyxglqF1_2._ForeColor = System.Drawing.Color.Magenta;
 			userControl_TextyxglqF1_2.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqF1_2.BackgroundImage");
@@ -660,7 +660,7 @@ namespace AudioEffects
 			userControl_TextyxglqF1_2.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqF1_2.TabIndex = 559;
 			userControl_TextyxglqF1_2.typeText = 1;
-			userControl_TextyxglqF1_2.Value = 20.0;
+			userControl_TextyxglqF1_2.Value = 20;
 			userControl_TextyxglqF1_2.TextChanged2 += userControl_TextyxglqF1_1_TextChanged2;
 			userControl_TextyxglqQ1_5._ForeColor = System.Drawing.Color.FromArgb(190, 215, 39);
 			userControl_TextyxglqQ1_5.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqQ1_5.BackgroundImage");
@@ -674,7 +674,7 @@ namespace AudioEffects
 			userControl_TextyxglqQ1_5.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqQ1_5.TabIndex = 559;
 			userControl_TextyxglqQ1_5.typeText = 1;
-			userControl_TextyxglqQ1_5.Value = 2.0;
+			userControl_TextyxglqQ1_5.Value = 2;
 			userControl_TextyxglqQ1_5.TextChanged2 += userControl_TextyxglqQ1_1_TextChanged2;
 			userControl_TextyxglqQ1_2._ForeColor = System.Drawing.Color.Magenta;
 			userControl_TextyxglqQ1_2.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqQ1_2.BackgroundImage");
@@ -688,7 +688,7 @@ namespace AudioEffects
 			userControl_TextyxglqQ1_2.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqQ1_2.TabIndex = 559;
 			userControl_TextyxglqQ1_2.typeText = 1;
-			userControl_TextyxglqQ1_2.Value = 2.0;
+			userControl_TextyxglqQ1_2.Value = 2;
 			userControl_TextyxglqQ1_2.TextChanged2 += userControl_TextyxglqQ1_1_TextChanged2;
 			userControl_TextyxglqQ1_1._ForeColor = System.Drawing.Color.Magenta;
 			userControl_TextyxglqQ1_1.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqQ1_1.BackgroundImage");
@@ -702,7 +702,7 @@ namespace AudioEffects
 			userControl_TextyxglqQ1_1.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqQ1_1.TabIndex = 559;
 			userControl_TextyxglqQ1_1.typeText = 1;
-			userControl_TextyxglqQ1_1.Value = 2.0;
+			userControl_TextyxglqQ1_1.Value = 2;
 			userControl_TextyxglqQ1_1.TextChanged2 += userControl_TextyxglqQ1_1_TextChanged2;
 			userControl_TextyxglqG1_5._ForeColor = System.Drawing.Color.FromArgb(190, 215, 39);
 			userControl_TextyxglqG1_5.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqG1_5.BackgroundImage");
@@ -742,7 +742,7 @@ namespace AudioEffects
 			userControl_TextyxglqF1_5.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqF1_5.TabIndex = 559;
 			userControl_TextyxglqF1_5.typeText = 1;
-			userControl_TextyxglqF1_5.Value = 20.0;
+			userControl_TextyxglqF1_5.Value = 20;
 			userControl_TextyxglqF1_5.TextChanged2 += userControl_TextyxglqF1_1_TextChanged2;
 			userControl_TextyxglqF1_1._ForeColor = System.Drawing.Color.Magenta;
 			userControl_TextyxglqF1_1.BackgroundImage = (System.Drawing.Image)l.GetObject("userControl_TextyxglqF1_1.BackgroundImage");
@@ -756,7 +756,7 @@ namespace AudioEffects
 			userControl_TextyxglqF1_1.Size = new System.Drawing.Size(86, 35);
 			userControl_TextyxglqF1_1.TabIndex = 559;
 			userControl_TextyxglqF1_1.typeText = 1;
-			userControl_TextyxglqF1_1.Value = 20.0;
+			userControl_TextyxglqF1_1.Value = 20;
 			userControl_TextyxglqF1_1.TextChanged2 += userControl_TextyxglqF1_1_TextChanged2;
 			panelSyjkz.BackgroundImage = (System.Drawing.Image)l.GetObject("panelSyjkz.BackgroundImage");
 			panelSyjkz.BackgroundImageLayout = ImageLayout.Stretch;

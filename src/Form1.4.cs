@@ -99,7 +99,7 @@ namespace AudioEffects
                 System.Windows.Forms.MessageBox.Show("已经断开连接！");
             else if (initdata.Language_flag == "English")
                 System.Windows.Forms.MessageBox.Show("Device disconnected");
-            server.Connect("192.168.1.155", 7777);
+            server.Connect(DeviceIp, 7777);
             th3.Abort();
 
         }

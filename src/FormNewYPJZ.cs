@@ -362,7 +362,7 @@ namespace AudioEffects
 			// without reading anything back.
 			initdata.HyqKg_kZ[xs - 1] = open_close_Zjm(initdata.HyqKg_kZ[xs - 1], member_variable.data, rby);
 
-			AudioEffects.member_variable.CalCrc32(member_variable.data, member_variable.data[0]);
+			CalCrc32(member_variable.data, member_variable.data[0]);
 			try
 			{
 				// A failed send is ignored, but the local route word above has already changed, so

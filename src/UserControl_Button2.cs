@@ -21,6 +21,9 @@ namespace AudioEffects
             InitializeComponent();
             label1.Location = new Point((this.Width - label1.Width) / 2, (this.Height - label1.Height) / 2);
         }
+        // Named values for Form and Typebutton (FormNewYPJZ): 矩形 = rectangle (0; Form 1 forces a square).
+        public static class shape { public const int juxing = 0; }
+        public static class Type { public const int one = 1; }
         private int form = 0;
         [Description("控件形状"), Category("属性")]
         public int Form
