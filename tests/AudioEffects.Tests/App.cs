@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using AudioEffects;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AudioEffects.Tests
+{
+    /// <summary>
+    /// The program as its users start it: the device stand-in on loopback (stubs/), then
+    /// Program.Main on its own UI thread, which shows Form_guide and Form1.
+    /// </summary>
+    public sealed class App : IDisposable
+    {
+        readonly Process device;
+        readonly List<string> lines = new List<string>();
+        public Form1 Main;
+
+        public App()
+        {
+            string ip = Environment.GetEnvironmentVariable("AUDIOEFFECTS_DEVICE_IP") ?? "127.0.0.1";
+            Environment.SetEnvironmentVariable("AUDIOEFFECTS_DEVICE_IP", ip);
+            Environment.SetEnvironmentVariable("AUDIOEFFECTS_LOCAL_IP", ip);
+            string dir = Path.GetDirectoryName(new Uri(typeof(App).Assembly.CodeBase).LocalPath);
+            Directory.SetCurrentDirectory(dir);
+            device = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(dir, "DeviceStandIn.exe") + "\" --ip " + ip)
+            { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            device.OutputDataReceived += (s, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
+            device.BeginOutputReadLine();
+            device.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (lines) lines.Add(e.Data); };
+            device.BeginErrorReadLine();
+            Assert.True(WaitLine(0, l => l.StartsWith("READY"), 20000) != null, "stand-in did not start: " + string.Join("\n", lines));
+
+            var ui = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            var until = DateTime.Now.AddSeconds(60);
+            while ((Main = Application.OpenForms["Form1"] as Form1) == null || !Main.IsHandleCreated || !Main.Visible)
+            {
+                Assert.True(DateTime.Now < until, "Form1 did not open");
+                Thread.Sleep(100);
+            }
+            Ui(() => 0);
+        }
+
+        /// <summary>Runs f on the UI thread and lets the window process what it caused.</summary>
+        public T Ui<T>(Func<T> f)
+        {
+            T r = (T)Main.Invoke(f);
+            Main.Invoke(new Action(Application.DoEvents));
+            return r;
+        }
+
+        public void Ui(Action f) { Ui(() => { f(); return 0; }); }
+
+        /// <summary>Starts f on the UI thread without waiting, for a handler that opens a modal window.</summary>
+        public void Later(Action f) => Main.BeginInvoke(f);
+
+        /// <summary>The first open window of type T (a dialog, or Mono's MessageBoxForm by name) once it shows.</summary>
+        public Form WaitForm(string typeName, int ms = 10000)
+        {
+            var until = DateTime.Now.AddMilliseconds(ms);
+            while (DateTime.Now < until)
+            {
+                var f = (Form)Main.Invoke(new Func<Form>(() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == typeName && x.Visible)));
+                if (f != null) return f;
+                Thread.Sleep(100);
+            }
+            return null;
+        }
+
+        public T Field<T>(string name) => (T)Find(Main.GetType(), name).GetValue(Main);
+
+        public static FieldInfo Find(Type t, string name)
+        {
+            for (; t != null; t = t.BaseType)
+            {
+                var f = t.GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null) return f;
+            }
+            throw new MissingFieldException(name);
+        }
+
+        /// <summary>Calls a handler of the main window, as its control's event does.</summary>
+        public void Call(string handler, params object[] args) =>
+            Ui(() => Main.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Main, args));
+
+        /// <summary>Raises a control's Click as a mouse click does, through the handlers it is wired to.</summary>
+        public void Click(string field) =>
+            Ui(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Control>(field), new object[] { EventArgs.Empty }));
+
+        /// <summary>How many lines the stand-in has printed so far.</summary>
+        public int Mark { get { lock (lines) return lines.Count; } }
+
+        /// <summary>The first line printed after mark that matches, or null after the timeout.</summary>
+        public string WaitLine(int mark, Func<string, bool> match, int ms = 5000)
+        {
+            var until = DateTime.Now.AddMilliseconds(ms);
+            do
+            {
+                lock (lines)
+                {
+                    var l = lines.Skip(mark).FirstOrDefault(match);
+                    if (l != null) return l;
+                }
+                Thread.Sleep(50);
+            } while (DateTime.Now < until);
+            return null;
+        }
+
+        public void Dispose()
+        {
+            try { if (!device.HasExited) device.Kill(); } catch (InvalidOperationException) { }
+        }
+    }
+
+    [CollectionDefinition("app")]
+    public class AppCollection : ICollectionFixture<App> { }
+}
