@@ -662,7 +662,11 @@ namespace AudioEffects
             UserControl_Text sdr = (UserControl_Text)sender;
             int p5 = sdr.Value * 10;
             initdata.SryZy_V[initdata.HideAll - 1] = p5 / 100.0f;
+            // The slider's handler maps back through TrackBar12_72, which can land one step off
+            // (-125 comes back as -126); the box takes nothing back while it moves the slider.
+            sdr.text_flag = false;
             control_trackBarsryzy_1.Value = Text12_72(sdr.Value);
+            sdr.text_flag = true;
             init_data30(0, 1, 4, 16);
             int_byte(p5, data);
             data[32] += (byte)(initdata.HideAll - 1);
@@ -677,7 +681,11 @@ namespace AudioEffects
             // Output handlers index with HideAllOut, the 1-based current output channel, instead
             // of HideAll.
             initdata.YxglqSczy_V[initdata.HideAllOut - 1] = p5 / 100.0f;
+            // The slider's scale is coarser below -12 dB and maps back one step off (-265 as -266);
+            // the box takes nothing back while it moves the slider.
+            userControl_Textyxglqsczy_1.text_flag = false;
             control_trackBarsczy_1.Value = Text12_72(p5 / 10);
+            userControl_Textyxglqsczy_1.text_flag = true;
             int_byte(p5, data);
             data[32] += (byte)(initdata.HideAllOut - 1);
             CalCrc32(data, data[0]);
@@ -788,14 +796,16 @@ namespace AudioEffects
 
         private void control_buttonYxglqZfx_1_Click(object sender, EventArgs e)
         {
-            init_data30(0, 1, 1, 180);
+            // Polarity: YxglqFx_k and (24 + output, sub 2), as OutTD draws this button and the
+            // unwired userControl_ButtonOutfx1_Click sends it; the limiter is FormXFQ's.
+            init_data30(0, 1, 2, 24);
             // open_close_Zjm toggles this output's bit and fills the packet. The button image is
             // refreshed after sending, from the updated mask.
-            initdata.XfqZt_k = open_close_Zjm(initdata.XfqZt_k, data, initdata.HideAllOut);
+            initdata.YxglqFx_k = open_close_Zjm(initdata.YxglqFx_k, data, initdata.HideAllOut);
             data[32] += (byte)(initdata.HideAllOut - 1);
             CalCrc32(data, data[0]);
             if (All_control() == 1) server.Send(data, data.Length);
-            image_button_fan(control_buttonYxglqZfx_1, initdata.XfqZt_k, initdata.HideAllOut);
+            image_button(control_buttonYxglqZfx_1, initdata.YxglqFx_k, initdata.HideAllOut);
         }
 
         private void userControl_Choose2_ComboboxChanged(object sender)

@@ -580,7 +580,8 @@ namespace AudioEffects
                     }
                 }
             }
-            control_Oscillogram13.ceshi();
+            // ceshi2 redraws without raising FGQ, whose handler would rebuild data over this frame.
+            control_Oscillogram13.ceshi2();
             data[32] = (byte)(data[32] + (initdata.HideAll - 1));
             CalCrc32(data, data[0]);
             if (All_control() == 1) server.Send(data, data.Length);

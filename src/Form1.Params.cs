@@ -149,7 +149,7 @@ namespace AudioEffects
                     else if (sub == 4) initdata.SryZy_V[blk] = v / 100f;
                     else if (sub == 5) initdata.SryHx_k = Params_bit(initdata.SryHx_k, blk, on);
                     break;
-                case < 32: // output: 1 mute, 2 enable, 3 gain
+                case < 32: // output: 1 mute, 2 invert, 3 gain
                     blk -= 24;
                     if (sub == 1) initdata.YxglqJy_k = Params_bit(initdata.YxglqJy_k, blk, on);
                     else if (sub == 2) initdata.YxglqFx_k = Params_bit(initdata.YxglqFx_k, blk, on);
@@ -238,8 +238,11 @@ namespace AudioEffects
                 case >= 155 and < 163: // last frame of the EQ-bypass routing: 0 after the bit was set
                     initdata.YxglqZzt_k = Params_bit(initdata.YxglqZzt_k, blk - 155, v == 0);
                     break;
-                case >= 180 and < 188: // output limiter
-                    initdata.XfqZt_k = Params_bit(initdata.XfqZt_k, blk - 180, on);
+                case >= 180 and < 188: // output limiter (FormXFQ): 1 bypass, 3 release ms, 5 threshold
+                    blk -= 180;
+                    if (sub == 1) initdata.XfqZt_k = Params_bit(initdata.XfqZt_k, blk, on);
+                    else if (sub == 3) initdata.XfqHfsj_V[blk] = v;
+                    else if (sub == 5) initdata.XfqFz_V[blk] = v / 100f;
                     break;
                 case 199: // old output matrix row a, column b
                     initdata.SchyqKg_kZ[a] = Params_bit(initdata.SchyqKg_kZ[a], b, on);

@@ -324,6 +324,9 @@ namespace AudioEffects
         //正弦的切换一次协议
         private void control_buttonzx_Click(object sender, EventArgs e)
         {
+            // Test mode first: csxhClick turns every source off, so newCsxh running it after this
+            // click undid the source just chosen.
+            if (((initdata.SryCsxh_k >> (initdata.HideAll - 1)) & 0x1) == 0) csxhClick();
             // In the switch-on branch this packet is sent after only its channel byte and checksum
             // are set, without being rebuilt. This call must therefore stay ahead of the if, even
             // though the switch-off branch rebuilds the same packet.
@@ -431,6 +434,7 @@ namespace AudioEffects
         //粉红的切换一次协议
         private void control_buttonfh_Click(object sender, EventArgs e)
         {
+            if (((initdata.SryCsxh_k >> (initdata.HideAll - 1)) & 0x1) == 0) csxhClick();
             // As in control_buttonzx_Click, the switch-on branch below sends the packet built
             // here, so this call cannot move or be dropped.
             init_data30(0, 1, 1, 0);
@@ -501,6 +505,7 @@ namespace AudioEffects
         //白噪声的切换一次协议
         private void control_buttonbzs_Click(object sender, EventArgs e)
         {
+            if (((initdata.SryCsxh_k >> (initdata.HideAll - 1)) & 0x1) == 0) csxhClick();
             // As in control_buttonzx_Click, the switch-on branch below sends the packet built
             // here, so this call cannot move or be dropped.
             init_data30(0, 1, 1, 0);

@@ -5,8 +5,8 @@ namespace AudioEffects
 {
     /// <summary>
     /// Output limiter of the selected output initdata.HideAllOut (1..8), block 180 + output.
-    /// Bypass (XfqZt_k bit, sub 1) as Form1's limiter toggle sends it; threshold (XfqFz_V, dB,
-    /// sub 5, dB x 100) and release (XfqHfsj_V, ms, sub 3) as FormYXQ sends its compressor.
+    /// Bypass (XfqZt_k bit, sub 1) as Form1's unwired userControl_ButtonOutysq1_Click sends it;
+    /// threshold (XfqFz_V, dB, sub 5, dB x 100) and release (XfqHfsj_V, ms, sub 3) as FormYXQ sends its compressor.
     /// Form1 redraws the output page (OutTD) when the dialog closes.
     /// </summary>
     public partial class FormXFQ : member_variable
@@ -70,7 +70,7 @@ namespace AudioEffects
 
         /// <summary>
         /// Toggles the output's XfqZt_k bit (set = bypassed) and sends it, as Form1's
-        /// control_buttonYxglqZfx_1_Click does.
+        /// userControl_ButtonOutysq1_Click does.
         /// </summary>
         private void checkBox1_Click(object sender, EventArgs e)
         {

@@ -186,8 +186,6 @@ namespace AudioEffects
 				num = (int)(initdata.ZdzyFz_V[initdata.HideAll - 1] * 100f);
 			}
 			initdata.ZdzyMbdp_V[initdata.HideAll - 1] = (float)num / 100f;
-			// The slider receives the clamped value. The text control keeps what was typed.
-			control_trackBarzdzymbdp.Value = num / 10;
 			int_byte(num, member_variable.data);
 			member_variable.data[32] += (byte)(initdata.HideAll - 1);
 			CalCrc32(member_variable.data, member_variable.data[0]);
@@ -195,6 +193,9 @@ namespace AudioEffects
 			{
 				member_variable.server.Send(member_variable.data, member_variable.data.Length);
 			}
+			// The slider, and through it the box, get the clamped value. A clamped value comes back
+			// into this handler from the slider, so the frame is sent before.
+			control_trackBarzdzymbdp.Value = num / 10;
 		}
 
 		private void control_trackBarzdzymbdp_TrackBar(object sender)
@@ -236,7 +237,6 @@ namespace AudioEffects
 				num = (int)(initdata.ZdzyMbdp_V[initdata.HideAll - 1] * 100f);
 			}
 			initdata.ZdzyFz_V[initdata.HideAll - 1] = (float)num / 100f;
-			control_trackBarzdzyfz.Value = num / 10;
 			int_byte(num, member_variable.data);
 			member_variable.data[32] += (byte)(initdata.HideAll - 1);
 			CalCrc32(member_variable.data, member_variable.data[0]);
@@ -244,6 +244,7 @@ namespace AudioEffects
 			{
 				member_variable.server.Send(member_variable.data, member_variable.data.Length);
 			}
+			control_trackBarzdzyfz.Value = num / 10;
 		}
 
 		private void control_trackBarzdzyfz_TrackBar(object sender)

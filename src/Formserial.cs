@@ -126,9 +126,11 @@ namespace AudioEffects
 
         private void button2_Click(object sender, EventArgs e)
         {
-            // Data bits are listed from 5. Nothing chosen gives -1, which Serial_ok refuses.
+            // Data bits are listed from 5; a code outside the list (0, the defaults' and the
+            // device's own) goes back as read. Any other box left empty gives -1, which Serial_ok refuses.
+            int[] r = comboBox1.SelectedIndex == 1 ? initdata.Serial_2 : initdata.Serial_1;
             int[] v = { comboBox1.SelectedIndex, comboBox2.SelectedIndex,
-                comboBox3.SelectedIndex < 0 ? -1 : comboBox3.SelectedIndex + 5,
+                comboBox3.SelectedIndex < 0 ? r[2] : comboBox3.SelectedIndex + 5,
                 comboBox4.SelectedIndex, comboBox5.SelectedIndex };
             if (!Serial_ok(v))
             {

@@ -110,9 +110,10 @@ namespace AudioEffects
         private void AlphaRichTextBox1_TextChanged1(object sender, EventArgs e)
         {
             string s = userRichTextBox1.alphaRichTextBox1.Text;
-            // Caps the name at 8 characters, e.g. "ABCDEFGHI" becomes "ABCDEFGH". Replacing Text
-            // moves the caret to the start, so it is put back at the end.
-            if (s.Length > 8)
+            // Caps the name at 8 characters, e.g. "ABCDEFGHI" becomes "ABCDEFGH"; the line break
+            // Enter adds is not counted. Replacing Text moves the caret to the start, so it is put
+            // back at the end.
+            if (s.TrimEnd('\n').Length > 8)
             {
                 userRichTextBox1.alphaRichTextBox1.Text = s.Remove(8);
                 userRichTextBox1.alphaRichTextBox1.SelectionStart = userRichTextBox1.alphaRichTextBox1.TextLength;

@@ -222,7 +222,9 @@ namespace AudioEffects
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
-            this.Select();
+            // Focus, not Select: under Mono, Select on a UserControl without children leaves the
+            // keyboard focus where it was, and typed keys never arrive.
+            this.Focus();
             base.OnMouseDown(e);
         }
 

@@ -12,9 +12,23 @@ namespace AudioEffects
     {
         public RichTextBox alphaRichTextBox1;
 
+        /// <summary>
+        /// Enter puts its line break in on key down, before KeyPress, as the Windows rich edit does:
+        /// UserControl_CH's KeyPress drops that last character when it commits the name.
+        /// </summary>
+        private class EnterBox : RichTextBox
+        {
+            protected override void OnKeyDown(KeyEventArgs e)
+            {
+                base.OnKeyDown(e);
+                if (e.KeyCode == Keys.Enter)
+                    SelectedText = "\n";
+            }
+        }
+
         public UserRichTextBox()
         {
-            this.alphaRichTextBox1 = new RichTextBox();
+            this.alphaRichTextBox1 = new EnterBox();
             this.SuspendLayout();
             this.alphaRichTextBox1.BorderStyle = BorderStyle.None;
             this.alphaRichTextBox1.Dock = DockStyle.Fill;

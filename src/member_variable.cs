@@ -272,7 +272,8 @@ namespace AudioEffects
         public void image_buttonCircle(UserControl_Button2 b, uint mask, int ch) { Skin(b, Bit(mask, ch)); }
         public void image_buttonCircle_fan(UserControl_Button2 b, uint mask, int ch) { Skin(b, !Bit(mask, ch)); }
         public void image_buttonCircle_fan_new(Control c, uint mask, int ch) { Skin(c, !Bit(mask, ch)); }
-        public void image_button_fan_jy(UserControl_Button2 b, uint mask, int ch) { Skin(b, !Bit(mask, ch)); }
+        /// <summary>Output page mute (OutTD): lit while muted, as its click handler draws it with image_buttonCircle.</summary>
+        public void image_button_fan_jy(UserControl_Button2 b, uint mask, int ch) { Skin(b, Bit(mask, ch)); }
         public void image_button_fan_jy_an(UserControl_Button2 b, uint mask, int ch) { Skin(b, !Bit(mask, ch)); }
         public void image_buttonOnoff(UserControl_Button2 b, uint mask, int ch) { Skin(b, Bit(mask, ch)); }
 

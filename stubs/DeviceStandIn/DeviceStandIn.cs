@@ -279,12 +279,15 @@ namespace DeviceStandIn
                     break;
                 case 0x86:
                     if ((f[22] | f[23]) == 0)
-                    {   // which scene is current; [8] is non-zero so that it is never taken for a GPIO scene switch
+                    {   // which scene is current; [8] is non-zero so that it is never taken for a GPIO scene switch.
+                        // Entrust_get reads the reply and then one more datagram, and a receive it left
+                        // pending may take one, so three go out back to back
                         byte[] r = Frame(32, 0x86);
                         r[8] = 1;
                         r[18] = (byte)scene;
                         r[19] = 0xff;
-                        Send(r);
+                        for (int i = 0; i < 3; i++)
+                            Send(r);
                         Log("GET scene=" + scene);
                     }
                     else

@@ -134,12 +134,12 @@ namespace AudioEffects
             // The target level may not fall below this channel's threshold. The stored threshold
             // times 100 is back on the wire scale: a stored 1.25 gives a limit of 125.
             int limit = (int)(initdata.ZdzyFz_V[initdata.HideAll - 1] * 100.0f);
-            // When the value is clamped, the clamped value is what gets stored and sent. The text
-            // field keeps what the operator typed.
+            // When the value is clamped, the clamped value is what gets stored and sent, and what
+            // the slider, and through it the box, show. The slider then raises this handler again,
+            // so it is set after the send.
             if (temp1 < limit)
                 temp1 = limit;
             initdata.ZdzyMbdp_V[initdata.HideAll - 1] = temp1 / 100.0f;
-            control_trackBarzdzymbdp.Value = temp1 / 10;
             int_byte(temp1, data);
 
             data[32] += (byte)(initdata.HideAll - 1);
@@ -147,6 +147,7 @@ namespace AudioEffects
             CalCrc32(data, data[0]);
             if (All_control() == 1)
                 server.Send(data, data.Length);
+            control_trackBarzdzymbdp.Value = temp1 / 10;
         }
         /// <summary>
         /// 直动阈值，不高于目标电平
@@ -162,7 +163,6 @@ namespace AudioEffects
             if (temp1 > limit)
                 temp1 = limit;
             initdata.ZdzyFz_V[initdata.HideAll - 1] = temp1 / 100.0f;
-            control_trackBarzdzyfz.Value = temp1 / 10;
             int_byte(temp1, data);
 
             data[32] += (byte)(initdata.HideAll - 1);
@@ -170,6 +170,7 @@ namespace AudioEffects
             CalCrc32(data, data[0]);
             if (All_control() == 1)
                 server.Send(data, data.Length);
+            control_trackBarzdzyfz.Value = temp1 / 10;
         }
 
         private void control_buttonsplkzqzjx_MouseDown(object sender, MouseEventArgs e)

@@ -1,0 +1,129 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace AudioEffects.Tests
+{
+    /// <summary>Scenes: store and recall on the device, scene files, scene names.</summary>
+    [Collection("app")]
+    public class SceneTests
+    {
+        readonly App app;
+
+        public SceneTests(App app)
+        {
+            this.app = app;
+            if (app.Ui(() => initdata.current[1] != "")) return;
+            string ip = Environment.GetEnvironmentVariable("AUDIOEFFECTS_DEVICE_IP");
+            app.Ui(() => { initdata.Equipment[0][1] = ip; initdata.Equipment[0][3] = "allow"; initdata.Ipsm[0] = "0"; initdata.Ipsm[1] = ip; });
+            app.Later(() => app.Field<ToolStripButton>("toolStripButtonconnect").PerformClick());
+            Form login = app.WaitForm("Formconnect");
+            app.Ui(() =>
+            {
+                login.Controls.Find("textBox1", true)[0].Text = "1";
+                login.Controls.Find("textBox2", true)[0].Text = "admin";
+                ((Button)login.Controls.Find("button1", true)[0]).PerformClick();
+            });
+            CloseBox();
+        }
+
+        /// <summary>Closes the message box a job shows and returns its text.</summary>
+        string CloseBox()
+        {
+            Form box = app.WaitForm("MessageBoxForm", 20000);
+            Assert.NotNull(box);
+            return app.Ui(() => { string s = (string)App.Find(box.GetType(), "msgbox_text").GetValue(box); box.Close(); return s; });
+        }
+
+        /// <summary>A click on a row of the PRESETS list; a new scene is loaded (the old one saved first).</summary>
+        void Choose(int scene)
+        {
+            var list = (SelectList)App.Find(typeof(CHChoose), "selectList1").GetValue(app.Field<CHChoose>("chChoose5"));
+            bool other = app.Ui(() => scene != initdata.temp1 && scene != app.Field<CHChoose>("chChoose5").Combobox_temp);
+            app.Later(() => { list.Combobox_temp = scene; list.Onchange(); });
+            while (other && !CloseBox().Contains("loaded")) { }
+        }
+
+        /// <summary>Mouse up on a Load/Save button.</summary>
+        void Press(string button) => app.Later(() => typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(app.Field<Control>(button), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) }));
+
+        /// <summary>Types a file name into the shown file dialog and confirms it.</summary>
+        void FileDialog(string field, string file)
+        {
+            Assert.NotNull(app.WaitForm("DialogForm"));
+            var dlg = app.Field<FileDialog>(field);
+            app.Ui(() =>
+            {
+                ((ComboBox)App.Find(typeof(FileDialog), "fileNameComboBox").GetValue(dlg)).Text = file;
+                ((Button)App.Find(typeof(FileDialog), "openSaveButton").GetValue(dlg)).PerformClick();
+            });
+        }
+
+        UserControl_Text Gain1 => app.Field<UserControl_Text>("userControl_TextInsrzy1");
+
+        [Fact]
+        public void A_gain_saved_as_scene_2_comes_back_when_scene_2_is_loaded()
+        {
+            Choose(2);
+            app.Ui(() => Gain1.Value = 35);
+            int mark = app.Mark;
+            Press("control_buttonsave");
+            Assert.Contains("saved", CloseBox());
+            Assert.NotNull(app.WaitLine(mark, l => l.StartsWith("STORE scene=2")));
+            app.Ui(() => Gain1.Value = -100);
+            Press("control_buttonload");
+            Assert.Contains("loaded", CloseBox());
+            Assert.Equal(35, app.Ui(() => Gain1.Value));
+            Assert.Equal(3.5f, initdata.SryZy_V[0]);
+        }
+
+        [Fact]
+        public void Save_as_writes_a_file_that_Open_brings_back_into_the_panels()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "scene-test-" + Guid.NewGuid().ToString("N") + ".dat");
+            Choose(2);
+            app.Ui(() => Gain1.Value = 60);
+            app.Later(() => app.Field<ToolStripMenuItem>("另存为AToolStripMenuItem").PerformClick());
+            FileDialog("saveFileDialog1", file);
+            Assert.True(app.Ui(() => System.IO.File.Exists(file)));
+            app.Ui(() => Gain1.Value = -200);
+            int mark = app.Mark;
+            app.Later(() => app.Field<ToolStripMenuItem>("打开OToolStripMenuItem").PerformClick());
+            FileDialog("openFileDialog1", file);
+            Assert.NotNull(app.WaitLine(mark, l => l == "SET block=16 sub=4 idx=- value=600"));
+            Assert.Equal(60, app.Ui(() => Gain1.Value));
+            System.IO.File.Delete(file);
+        }
+
+        [Fact]
+        public void Scene_management_renames_a_scene_in_the_main_window_list()
+        {
+            app.Later(() => app.Field<ToolStripMenuItem>("SceceMToolStripMenuItem").PerformClick());
+            Form f = app.WaitForm("FormSceceM");
+            Assert.NotNull(f);
+            app.Ui(() =>
+            {
+                f.Controls.Find("listBox1", true).Cast<ListBox>().First().SelectedIndex = 3;
+                f.Controls.Find("textBox1", true)[0].Text = "Stage";
+                ((Button)f.Controls.Find("button1", true)[0]).PerformClick();
+                ((Button)f.Controls.Find("button2", true)[0]).PerformClick();
+            });
+            Assert.Equal("Stage", app.Ui(() => app.Field<CHChoose>("chChoose5").NameList[3]));
+            Assert.Equal("Stage", app.Ui(() => app.Field<UserControl_ComboBox>("userControl_ComboBox1").Combobox_text[3]));
+        }
+
+        [Fact]
+        public void The_default_scene_0_is_not_overwritten()
+        {
+            Choose(2);
+            Choose(0);
+            int mark = app.Mark;
+            Press("control_buttonsave");
+            Assert.Contains("Cannot be saved to the default scenario", CloseBox());
+            Assert.Null(app.WaitLine(mark, l => l.StartsWith("STORE"), 1000));
+        }
+    }
+}
