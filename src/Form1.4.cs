@@ -324,7 +324,9 @@ namespace AudioEffects
                 }
                 else
                 {
-                    feedback(data1);
+                    // feedback sets the meters and LEDs, so it runs on the window's thread.
+                    byte[] fk = (byte[])data1.Clone();
+                    BeginInvoke(new Action(() => feedback(fk)));
                 }
                 Thread.Sleep(5);
                 if (run3_flag == -5)

@@ -1,5 +1,5 @@
 using System;
-using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace AudioEffects
@@ -20,23 +20,29 @@ namespace AudioEffects
                 label1.Text = "Loading, please wait...";
         }
 
-        // Form1 shows this window modally on a worker thread (showwait) and hides it from the UI
-        // thread, so the change is passed to the thread that owns the window, and waited for: a
-        // message box the UI thread shows next would otherwise disable (and repaint) this window
-        // while it is still up, from the wrong thread, and Mono crashes. Hiding ends ShowDialog.
-        // Mono's ShowDialog disables every open window, those of other threads too, and enables
-        // them again only for a dialog that is closed, not hidden: the hiding thread's windows
-        // (Form1) are enabled here, on their own thread.
+        // Form1 shows this window on a worker thread (showwait) and hides it from the UI thread.
+        // Mono's modal ShowDialog would disable Form1 from that worker thread (repainting it there)
+        // and, as the dialog is hidden and not closed, leave it disabled; so the window is shown
+        // modeless, and the worker serves it until it is hidden. The handle goes with the thread.
+        public new DialogResult ShowDialog()
+        {
+            Show();
+            while (Visible)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            DestroyHandle();
+            return DialogResult.OK;
+        }
+
+        // Hide comes from another thread, so it is passed to the thread that owns the window, and
+        // waited for: a message box the UI thread shows next would otherwise disable (and repaint)
+        // this window while it is still up, from the wrong thread, and Mono crashes.
         protected override void SetVisibleCore(bool value)
         {
             if (IsHandleCreated && InvokeRequired)
-            {
                 Invoke(new MethodInvoker(delegate { SetVisibleCore(value); }));
-                if (!value)
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                        if (!f.Enabled && !f.InvokeRequired)
-                            f.Enabled = true;
-            }
             else
                 base.SetVisibleCore(value);
         }

@@ -93,6 +93,44 @@ namespace AudioEffects.Tests
         public void Call(string handler, params object[] args) =>
             Ui(() => Main.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Main, args));
 
+        /// <summary>
+        /// Connect on the toolbar and the login dialog, account 1. The loopback stand-in has no
+        /// discovery, so its row is set as a search lists a device of this segment. Returns the
+        /// stand-in's mark from before.
+        /// </summary>
+        public int Login(string password)
+        {
+            string ip = member_variable.DeviceIp;
+            Ui(() => { initdata.Equipment[0][1] = ip; initdata.Equipment[0][3] = "allow"; initdata.Ipsm[0] = "0"; initdata.Ipsm[1] = ip; });
+            int mark = Mark;
+            Later(() => Field<ToolStripButton>("toolStripButtonconnect").PerformClick());
+            Form login = WaitForm("Formconnect");
+            Ui(() =>
+            {
+                login.Controls.Find("textBox1", true)[0].Text = "1";
+                login.Controls.Find("textBox2", true)[0].Text = password;
+                ((Button)login.Controls.Find("button1", true)[0]).PerformClick();
+            });
+            return mark;
+        }
+
+        /// <summary>Logs in with account 1 / admin unless a user is logged in already.</summary>
+        public void Connect()
+        {
+            if (Ui(() => initdata.current[1] != "")) return;
+            int mark = Login("admin");
+            CloseBox();
+            Assert.NotNull(WaitLine(mark, l => l.StartsWith("LOGIN")));
+        }
+
+        /// <summary>Closes the message box a job shows and returns its text.</summary>
+        public string CloseBox(int ms = 20000)
+        {
+            Form box = WaitForm("MessageBoxForm", ms);
+            Assert.NotNull(box);
+            return Ui(() => { string s = (string)Find(box.GetType(), "msgbox_text").GetValue(box); box.Close(); return s; });
+        }
+
         /// <summary>Raises a control's Click as a mouse click does, through the handlers it is wired to.</summary>
         public void Click(string field) =>
             Ui(() => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<Control>(field), new object[] { EventArgs.Empty }));

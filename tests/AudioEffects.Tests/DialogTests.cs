@@ -17,25 +17,11 @@ namespace AudioEffects.Tests
         public DialogTests(App app)
         {
             this.app = app;
-            if (app.Ui(() => initdata.current[1] != "")) return;
-            // The menus open only while connected: account 1 / password admin at the stand-in (its row as a search lists it)
-            string ip = Ip;
-            app.Ui(() => { initdata.Equipment[0][1] = ip; initdata.Equipment[0][3] = "allow"; initdata.Ipsm[0] = "0"; initdata.Ipsm[1] = ip; });
-            app.Later(() => app.Field<ToolStripButton>("toolStripButtonconnect").PerformClick());
-            Form login = app.WaitForm("Formconnect");
-            app.Ui(() => { T<TextBox>(login, "textBox1").Text = "1"; T<TextBox>(login, "textBox2").Text = "admin"; T<Button>(login, "button1").PerformClick(); });
-            Box();
+            app.Connect();
         }
 
         static string Ip => Environment.GetEnvironmentVariable("AUDIOEFFECTS_DEVICE_IP");
         static C T<C>(Form f, string name) where C : Control => (C)f.Controls.Find(name, true)[0];
-
-        string Box()
-        {
-            Form box = app.WaitForm("MessageBoxForm", 20000);
-            Assert.NotNull(box);
-            return app.Ui(() => { string s = (string)App.Find(box.GetType(), "msgbox_text").GetValue(box); box.Close(); return s; });
-        }
 
         /// <summary>Clicks the menu item and returns its dialog once it shows the device's reply (its timer has stopped).</summary>
         Form Open(string item, string dialog)
@@ -70,7 +56,7 @@ namespace AudioEffects.Tests
                 T<TextBox>(f, "textBox2").Text = "255.255.255.0";
                 T<TextBox>(f, "textBox3").Text = "127.0.0.1";
             });
-            Assert.Equal("Restart the device", Box());
+            Assert.Equal("Restart the device", app.CloseBox());
         }
 
         [Fact]

@@ -17,22 +17,7 @@ namespace AudioEffects.Tests
         public InputJobTests(App app)
         {
             this.app = app;
-            if (app.Ui(() => initdata.current[1] != "")) return;
-            // Connect, account 1 / password admin, at the stand-in (no discovery on loopback: the row is the device list's)
-            string ip = Environment.GetEnvironmentVariable("AUDIOEFFECTS_DEVICE_IP");
-            app.Ui(() => { initdata.Equipment[0][1] = ip; initdata.Equipment[0][3] = "allow"; initdata.Ipsm[0] = "0"; initdata.Ipsm[1] = ip; });
-            int mark = app.Mark;
-            app.Later(() => app.Field<ToolStripButton>("toolStripButtonconnect").PerformClick());
-            Form login = app.WaitForm("Formconnect");
-            login.Invoke(new Action(() =>
-            {
-                login.Controls.Find("textBox1", true)[0].Text = "1";
-                login.Controls.Find("textBox2", true)[0].Text = "admin";
-                ((Button)login.Controls.Find("button1", true)[0]).PerformClick();
-            }));
-            Form box = app.WaitForm("MessageBoxForm");
-            box.Invoke(new Action(box.Close));
-            Assert.NotNull(app.WaitLine(mark, l => l.StartsWith("LOGIN")));
+            app.Connect();
         }
 
         T F<T>(string name) => app.Field<T>(name);

@@ -12,26 +12,7 @@ namespace AudioEffects.Tests
     public class MixJobTests
     {
         readonly App app;
-        public MixJobTests(App app) { this.app = app; Connect(); }
-
-        /// <summary>Connect (toolbar), account 1 / password admin, with the stand-in listed as discovery lists a device.</summary>
-        void Connect()
-        {
-            if (initdata.current[1] != "") return;
-            initdata.Ipsm[0] = "0"; initdata.Ipsm[1] = member_variable.DeviceIp;
-            initdata.Equipment[0][3] = "allow";
-            int m = app.Mark;
-            app.Later(() => Raise(app.Field<ToolStripButton>("toolStripButtonconnect"), "OnClick", EventArgs.Empty));
-            var login = app.WaitForm("Formconnect");
-            app.Ui(() =>
-            {
-                Get<TextBox>(login, "textBox1").Text = "1";
-                Get<TextBox>(login, "textBox2").Text = "admin";
-                Get<Button>(login, "button1").PerformClick();
-            });
-            for (Form box; (box = app.WaitForm("MessageBoxForm", 2000)) != null; ) app.Ui(() => box.Close());
-            Assert.NotNull(app.WaitLine(m, l => l.StartsWith("LOGIN")));
-        }
+        public MixJobTests(App app) { this.app = app; app.Connect(); }
 
         static object Raise(object c, string method, params object[] args) =>
             c.GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)

@@ -18,22 +18,7 @@ namespace AudioEffects.Tests
         public ProcessingJobTests(App app)
         {
             this.app = app;
-            if (app.Ui(() => initdata.current[1] != "")) return;
-            // Connect, account 1 / password admin, at the stand-in (no discovery on loopback: the row is the device list's)
-            string ip = Environment.GetEnvironmentVariable("AUDIOEFFECTS_DEVICE_IP");
-            app.Ui(() => { initdata.Equipment[0][1] = ip; initdata.Equipment[0][3] = "allow"; initdata.Ipsm[0] = "0"; initdata.Ipsm[1] = ip; });
-            int mark = app.Mark;
-            app.Later(() => app.Field<ToolStripButton>("toolStripButtonconnect").PerformClick());
-            Form login = app.WaitForm("Formconnect");
-            login.Invoke(new Action(() =>
-            {
-                Get<TextBox>(login, "textBox1").Text = "1";
-                Get<TextBox>(login, "textBox2").Text = "admin";
-                Get<Button>(login, "button1").PerformClick();
-            }));
-            Form box = app.WaitForm("MessageBoxForm");
-            box.Invoke(new Action(box.Close));
-            Assert.NotNull(app.WaitLine(mark, l => l.StartsWith("LOGIN")));
+            app.Connect();
         }
 
         static T Get<T>(object owner, string field) => (T)App.Find(owner.GetType(), field).GetValue(owner);
