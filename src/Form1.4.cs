@@ -654,7 +654,7 @@ namespace AudioEffects
                     {
                         data_k[i - 32] = data_k[i];
                     }
-                    CopyToData1(data_k, 512 * (num) + data1_flag1);//2560
+                    CopyToData1(data_k, 512 * (num) + data1_flag1);
 
                     initdata.Form1_run = false;
                     GPIO_fk();

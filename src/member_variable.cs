@@ -32,10 +32,10 @@ namespace AudioEffects
         // Frame buffer. It starts zeroed and long enough for the 76-byte login/logout frames;
         // string_hex and init_data30/34/38 give it the exact length of the frame they build.
         public static byte[] data = new byte[76];
-        public static byte[] data_1 = new byte[10240];   // received frames; Run3 walks up to 10000
+        public static byte[] data_1 = new byte[10240 + 1616];   // received frames (Run3 walks up to 10000), then the GPIO dump
         public static byte[] data_2 = new byte[32];      // last frame from server.Receive
         public static byte[] data_21 = new byte[92];     // network / voice trace / GPIO frame
-        public static int data1_flag1 = 1024;            // GPIO dump offset in data_1 (3 * 512 + 1024 = 2560)
+        public static int data1_flag1 = 10240;           // GPIO dump offset in data_1, past what Run3 walks as meter frames
         public static int run3_flag;
         public static bool stc_lock1 = true;
         public static UdpClient server = new UdpClient();

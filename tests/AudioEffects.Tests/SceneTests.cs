@@ -12,30 +12,7 @@ namespace AudioEffects.Tests
     {
         readonly App app;
 
-        public SceneTests(App app)
-        {
-            this.app = app;
-            if (app.Ui(() => initdata.current[1] != "")) return;
-            string ip = Environment.GetEnvironmentVariable("AUDIOEFFECTS_DEVICE_IP");
-            app.Ui(() => { initdata.Equipment[0][1] = ip; initdata.Equipment[0][3] = "allow"; initdata.Ipsm[0] = "0"; initdata.Ipsm[1] = ip; });
-            app.Later(() => app.Field<ToolStripButton>("toolStripButtonconnect").PerformClick());
-            Form login = app.WaitForm("Formconnect");
-            app.Ui(() =>
-            {
-                login.Controls.Find("textBox1", true)[0].Text = "1";
-                login.Controls.Find("textBox2", true)[0].Text = "admin";
-                ((Button)login.Controls.Find("button1", true)[0]).PerformClick();
-            });
-            CloseBox();
-        }
-
-        /// <summary>Closes the message box a job shows and returns its text.</summary>
-        string CloseBox()
-        {
-            Form box = app.WaitForm("MessageBoxForm", 20000);
-            Assert.NotNull(box);
-            return app.Ui(() => { string s = (string)App.Find(box.GetType(), "msgbox_text").GetValue(box); box.Close(); return s; });
-        }
+        public SceneTests(App app) { this.app = app; app.Connect(); }
 
         /// <summary>A click on a row of the PRESETS list; a new scene is loaded (the old one saved first).</summary>
         void Choose(int scene)
@@ -43,7 +20,7 @@ namespace AudioEffects.Tests
             var list = (SelectList)App.Find(typeof(CHChoose), "selectList1").GetValue(app.Field<CHChoose>("chChoose5"));
             bool other = app.Ui(() => scene != initdata.temp1 && scene != app.Field<CHChoose>("chChoose5").Combobox_temp);
             app.Later(() => { list.Combobox_temp = scene; list.Onchange(); });
-            while (other && !CloseBox().Contains("loaded")) { }
+            while (other && !app.CloseBox().Contains("loaded")) { }
         }
 
         /// <summary>Mouse up on a Load/Save button.</summary>
@@ -71,11 +48,11 @@ namespace AudioEffects.Tests
             app.Ui(() => Gain1.Value = 35);
             int mark = app.Mark;
             Press("control_buttonsave");
-            Assert.Contains("saved", CloseBox());
+            Assert.Contains("saved", app.CloseBox());
             Assert.NotNull(app.WaitLine(mark, l => l.StartsWith("STORE scene=2")));
             app.Ui(() => Gain1.Value = -100);
             Press("control_buttonload");
-            Assert.Contains("loaded", CloseBox());
+            Assert.Contains("loaded", app.CloseBox());
             Assert.Equal(35, app.Ui(() => Gain1.Value));
             Assert.Equal(3.5f, initdata.SryZy_V[0]);
         }
@@ -122,7 +99,7 @@ namespace AudioEffects.Tests
             Choose(0);
             int mark = app.Mark;
             Press("control_buttonsave");
-            Assert.Contains("Cannot be saved to the default scenario", CloseBox());
+            Assert.Contains("Cannot be saved to the default scenario", app.CloseBox());
             Assert.Null(app.WaitLine(mark, l => l.StartsWith("STORE"), 1000));
         }
     }
