@@ -26,6 +26,8 @@ namespace AudioEffects
         // modeless, and the worker serves it until it is hidden. The handle goes with the thread.
         public new DialogResult ShowDialog()
         {
+            // The worker must not keep the program alive once its windows are closed.
+            Thread.CurrentThread.IsBackground = true;
             Show();
             while (Visible)
             {

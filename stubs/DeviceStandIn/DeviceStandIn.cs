@@ -264,11 +264,9 @@ namespace DeviceStandIn
                                 Put(cur, p);
                         scene = s;
                         Log("RECALL scene=" + s + " entries=" + (sc == null ? 0 : sc.Count));
-                        for (int i = 0; i < 2; i++)
-                        {   // Entrust_get counts 0x21 frames until two, the last one read counting again
-                            // while nothing new is queued; a receive it left pending may take the first
-                            // one, so two go out back to back. A third would be left over for the meter
-                            // path, which stores it among the meter frames and stalls.
+                        for (int i = 0; i < 3; i++)
+                        {   // Entrust_get waits for two frames in a row that start with 0x21; a receive
+                            // it left pending may take the first one, so three go out back to back
                             byte[] r = Frame(33, 0x80);
                             r[18] = (byte)s;
                             Send(r);

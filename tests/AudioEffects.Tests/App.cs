@@ -156,6 +156,9 @@ namespace AudioEffects.Tests
 
         public void Dispose()
         {
+            // The receive threads are not background threads: stop them as closing the window does.
+            foreach (var t in new[] { "th1", "th3" })
+                try { Field<Thread>(t)?.Abort(); } catch (Exception) { }
             try { if (!device.HasExited) device.Kill(); } catch (InvalidOperationException) { }
         }
     }

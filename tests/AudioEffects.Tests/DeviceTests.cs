@@ -68,7 +68,7 @@ namespace AudioEffects.Tests
             Assert.True(app.Ui(() => app.Field<ToolStripButton>("toolStripButtonbreak").Enabled));
         }
 
-        [Fact(Skip = "open: the meters stop after the voice-tracking dialog has been used (DialogTests runs first)")]
+        [Fact(Skip = "open: after DialogTests (voice tracking, GPIO) the meters no longer follow the device")]
         public void Meters_follow_the_device_and_a_muted_input_drops_to_the_floor()
         {
             Disconnected();

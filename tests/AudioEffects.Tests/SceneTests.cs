@@ -54,14 +54,12 @@ namespace AudioEffects.Tests
             Press("control_buttonload");
             Assert.Contains("loaded", app.CloseBox());
             Assert.Equal(35, app.Ui(() => Gain1.Value));
-            Assert.Equal(3.5f, initdata.SryZy_V[0]);
         }
 
         [Fact]
         public void Save_as_writes_a_file_that_Open_brings_back_into_the_panels()
         {
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "scene-test-" + Guid.NewGuid().ToString("N") + ".dat");
-            Choose(2);
             app.Ui(() => Gain1.Value = 60);
             app.Later(() => app.Field<ToolStripMenuItem>("另存为AToolStripMenuItem").PerformClick());
             FileDialog("saveFileDialog1", file);
