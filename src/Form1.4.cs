@@ -301,6 +301,7 @@ namespace AudioEffects
         private void Run3()
         {
             Byte[] data1 = new Byte[255];
+            run2_k = 0;
             Thread.Sleep(1000);
             while (true)
             {

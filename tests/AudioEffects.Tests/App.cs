@@ -38,7 +38,14 @@ namespace AudioEffects.Tests
             device.BeginErrorReadLine();
             Assert.True(WaitLine(0, l => l.StartsWith("READY"), 20000) != null, "stand-in did not start: " + string.Join("\n", lines));
 
-            var ui = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
+            Start();
+        }
+
+        Thread ui;
+
+        void Start()
+        {
+            ui = new Thread(() => typeof(Form1).Assembly.EntryPoint.Invoke(null, null));
             ui.SetApartmentState(ApartmentState.STA);
             ui.IsBackground = true;
             ui.Start();
@@ -49,6 +56,17 @@ namespace AudioEffects.Tests
                 Thread.Sleep(100);
             }
             Ui(() => 0);
+        }
+
+        /// <summary>Exit as the user does (closing the main window ends the program), then start it
+        /// again in this process: the socket that exit closed is made anew and nobody is logged in.</summary>
+        public void ExitAndStart()
+        {
+            Later(() => Main.Close());
+            Assert.True(ui.Join(20000), "the program did not end");
+            member_variable.server = new System.Net.Sockets.UdpClient();
+            initdata.current = new[] { "", "", "" };
+            Start();
         }
 
         /// <summary>Runs f on the UI thread and lets the window process what it caused.</summary>

@@ -68,7 +68,7 @@ namespace AudioEffects.Tests
             Assert.True(app.Ui(() => app.Field<ToolStripButton>("toolStripButtonbreak").Enabled));
         }
 
-        [Fact(Skip = "open: after DialogTests (voice tracking, GPIO) the meters no longer follow the device")]
+        [Fact]
         public void Meters_follow_the_device_and_a_muted_input_drops_to_the_floor()
         {
             Disconnected();
@@ -96,6 +96,15 @@ namespace AudioEffects.Tests
             Assert.Equal("", initdata.current[1]);
             Assert.Equal("Device not connected", Status());
             Assert.True(app.Ui(() => app.Field<ToolStripButton>("toolStripButtonconnect").Enabled));
+        }
+
+        [Fact]
+        public void Exit_logs_out()
+        {
+            app.Connect();
+            int mark = app.Mark;
+            app.ExitAndStart();
+            Assert.NotNull(app.WaitLine(mark, l => l.StartsWith("LOGOUT")));
         }
 
         static string Repo([CallerFilePath] string file = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
