@@ -8,12 +8,5 @@ namespace AudioEffects
     /// </summary>
     public class Control_button : Button
     {
-        /// <summary>
-        /// No dotted focus rectangle over the skin.
-        /// </summary>
-        protected override bool ShowFocusCues
-        {
-            get { return false; }
-        }
     }
 }
