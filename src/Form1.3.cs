@@ -535,7 +535,8 @@ namespace AudioEffects
                 string str = "4c0000002c00000000000000c0a80107020000000000000000000000ebd92c470000000061736400000000000000000000000000617364000000000000000000000000000701a8c000000000";
                 string_hex(str, data);
                 CalCrc32(data, data[0]);
-                if (All_control() == 1)
+                // The disconnect packet is skipped while stc_fg1 is set.
+                if (All_control() == 1 && stc_fg1 == false)
                     server.Send(data, (int)data[0]);
 
                 // Names are read from the controls before initfile_write so that the saved file

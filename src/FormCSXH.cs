@@ -324,8 +324,7 @@ namespace AudioEffects
         //正弦的切换一次协议
         private void control_buttonzx_Click(object sender, EventArgs e)
         {
-            // Test mode first: csxhClick turns every source off, so newCsxh running it after this
-            // click undid the source just chosen.
+            // Test mode first: csxhClick turns every source off, so it runs before this source is set.
             if (((initdata.SryCsxh_k >> (initdata.HideAll - 1)) & 0x1) == 0) csxhClick();
             // In the switch-on branch this packet is sent after only its channel byte and checksum
             // are set, without being rebuilt. This call must therefore stay ahead of the if, even

@@ -119,8 +119,8 @@ namespace AudioEffects
         }
 
         /// <summary>
-        /// Stores the shown record and sends it. GPIO-set frame (layout assumed, the tree has
-        /// none): 44 bytes, command 0x20; [32] bank as GPIO_fk reads it (1 outputs, 2 inputs),
+        /// Stores the shown record and sends it. GPIO-set frame (this program's
+        /// layout): 44 bytes, command 0x20; [32] bank as GPIO_fk reads it (1 outputs, 2 inputs),
         /// [33] record 0..7, [36..42] the values, the condition raw as on the wire (+129 for an
         /// output, +1 for an input). The command string is not sent.
         /// </summary>

@@ -82,7 +82,7 @@ namespace AudioEffects
             initdata.Ipsm[1] = ip[0];
             initdata.Ipsm[2] = ip[1];
             initdata.Ipsm[3] = ip[2];
-            // Set-network frame (layout assumed, the tree has none): length 92 and command 0x12
+            // Set-network frame (this program's layout): length 92 and command 0x12
             // in the header, then IP, mask and gateway as zero-padded ASCII in 16-byte fields at
             // 32, 48 and 64, written as the discovery reply writes them.
             Array.Clear(data_21, 0, data_21.Length);

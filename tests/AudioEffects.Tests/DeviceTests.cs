@@ -99,12 +99,18 @@ namespace AudioEffects.Tests
         }
 
         [Fact]
-        public void Exit_logs_out()
+        public void Exit_writes_init_ini_and_sends_no_logout_while_stc_fg1_is_set()
         {
             app.Connect();
+            string ini = Path.Combine(Environment.CurrentDirectory, "init.ini");
+            File.Delete(ini);
             int mark = app.Mark;
             app.ExitAndStart();
-            Assert.NotNull(app.WaitLine(mark, l => l.StartsWith("LOGOUT")));
+            string[] lines = File.ReadAllLines(ini);
+            Assert.Contains("CH_namein=" + string.Join(",", initdata.CH_namein), lines);
+            Assert.Contains(lines, l => l.StartsWith("students1=" + string.Join(",", initdata.students1[0])));
+            Assert.Contains(lines, l => l.StartsWith("Scece="));
+            Assert.Null(app.WaitLine(mark, l => l.StartsWith("LOGOUT"), 2000));
         }
 
         static string Repo([CallerFilePath] string file = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace AudioEffects.Tests
 {
-    /// <summary>Matrix, automixer, SPL and ducker pages (jobs J40-J43).</summary>
+    /// <summary>Matrix, automixer, SPL and ducker pages.</summary>
     [Collection("app")]
     public class MixJobTests
     {

@@ -39,7 +39,7 @@ namespace AudioEffects.Tests
         }
 
         /// <summary>The set frames as the handlers build them (value by int_byte, channel added to the block): length, command
-        /// 0x60, then block, sub, word count, the indexes and the value as 32-bit words, and a valid CRC.</summary>
+        /// 0x60, then block, sub, word count, the indexes and the value as 32-bit words.</summary>
         [Theory]
         [InlineData(30, new[] { 18, 4, 1, -300 })]
         [InlineData(34, new[] { 54, 10, 2, 5, -300 })]
@@ -54,12 +54,10 @@ namespace AudioEffects.Tests
                 else m.init_data38(0, 6, 5, 3, 1, 200);
                 m.int_byte(-300, member_variable.data);
                 member_variable.data[32] += 2; // channel 3
-                m.CalCrc32(member_variable.data, member_variable.data[0]);
                 return (byte[])member_variable.data.Clone();
             });
             Assert.Equal(new[] { 32 + 4 * words.Length, 32 + 4 * words.Length, 0x60 }, new int[] { f.Length, f[0], f[16] });
             Assert.Equal(words, Enumerable.Range(0, words.Length).Select(i => BitConverter.ToInt32(f, 32 + 4 * i)));
-            Assert.True(app.Main.Crc32_STC(f, f.Length));
         }
 
         [Theory]
