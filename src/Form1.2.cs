@@ -92,10 +92,9 @@ namespace AudioEffects
             this.Width = (int)(this.Width * Windos_h);
             this.Height = (int)(this.Height * Windos_h);
             Resize_new();
-            Screen s = Screen.PrimaryScreen;
-            // Screen height minus working-area height is the space taken by the taskbar. Adding it
-            // keeps the recomputed form height in line with the bars and panel it has to show.
-            int he = s.Bounds.Height - s.WorkingArea.Height;
+            // The title bar and borders are added, so that the client area holds the bars and the
+            // panel, as Form1_SizeChanged does.
+            int he = this.Height - this.ClientRectangle.Height;
             this.Height = statusStrip1.Height + toolStrip1.Height + menuStrip1.Height + panelZm.Height + he;
             maxheight = this.Height;
             // Take a new snapshot at the scaled size so later resizes start from the scaled layout
@@ -391,6 +390,20 @@ namespace AudioEffects
             serialToolStripMenuItem.Enabled = true;
             gpioToolStripMenuItem.Enabled = true;
             VoiceTraceMenuItem.Enabled = true;
+        }
+
+        /// <summary>
+        /// The form scales its children itself, every control with its children, as .NET does when
+        /// the 168-dpi layout is scaled. Mono's own pass only moves a user control that has its own
+        /// AutoScaleMode and leaves it at its designer size.
+        /// </summary>
+        protected override bool ScaleChildren => false;
+
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            foreach (Control c in Controls)
+                c.Scale(factor.Width, factor.Height);
         }
 
         private void Resize_old()

@@ -35,7 +35,7 @@ namespace AudioEffects.Tests
 
         string Status() => app.Ui(() => string.Join(" ", app.Field<StatusStrip>("statusStrip1").Items.Cast<ToolStripItem>().Select(i => i.Text)).Trim());
 
-        static bool Until(Func<bool> f, int ms = 5000)
+        internal static bool Until(Func<bool> f, int ms = 5000)
         {
             for (var end = DateTime.Now.AddMilliseconds(ms); !f(); Thread.Sleep(50))
                 if (DateTime.Now > end) return false;
@@ -65,6 +65,7 @@ namespace AudioEffects.Tests
             Assert.NotNull(app.WaitLine(mark, l => l.StartsWith("GET params scene=current")));
             Assert.NotNull(app.WaitLine(mark, l => l.StartsWith("LOGIN user=")));
             Assert.Equal("Device connected IP：" + Ip, Status());
+            Assert.True(app.Ui(() => app.Field<Control>("panelZm").Bottom <= app.Field<Control>("statusStrip1").Top), "the main page covers the status bar");
             Assert.True(app.Ui(() => app.Field<ToolStripButton>("toolStripButtonbreak").Enabled));
         }
 

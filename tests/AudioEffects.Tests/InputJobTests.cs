@@ -36,6 +36,16 @@ namespace AudioEffects.Tests
         string Front() => app.Ui(() => new[] { "panelZm", "panelSyjkz", "panel19", "panelnewhyqsz", "panelnewtdsz", "panelnewYxglq", "panelZdzy" }
             .OrderBy(n => app.Main.Controls.GetChildIndex(F<Control>(n))).First());
         static int Bit(uint mask, int ch) => (int)(mask >> (ch - 1)) & 1;
+        static void Xdo(string args) => System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", args) { UseShellExecute = false }).WaitForExit();
+
+        /// <summary>A real mouse click, through the X server, at the middle of a control.</summary>
+        void XClick(string field)
+        {
+            var at = app.Ui(() => { var b = F<Control>(field); return b.PointToScreen(new Point(b.Width / 2, b.Height / 2)); });
+            Xdo("mousemove " + at.X + " " + at.Y + " click 1");
+        }
+
+        bool InWindow(string field) => app.Ui(() => app.Main.RectangleToScreen(app.Main.ClientRectangle).Contains(F<Control>(field).RectangleToScreen(F<Control>(field).ClientRectangle)));
 
         [Fact]
         public void Console_buttons_switch_pages_and_a_channel_button_loads_its_channel()
@@ -48,6 +58,7 @@ namespace AudioEffects.Tests
                 app.Click(button);
                 Assert.Equal(page, Front());
             }
+            Assert.True(InWindow("control_Oscillogram41") && InWindow("userControl_TextyxglqF1_8"), "the output EQ curve or its boxes reach out of the window");
             Assert.Equal(2, initdata.HideAllOut);
 
             app.Click("userControl_ButtonIntdsz6");
@@ -70,24 +81,27 @@ namespace AudioEffects.Tests
         public void Main_page_gains_and_mutes_reach_the_device_and_stay_after_a_page_switch()
         {
             app.Click("userControl_ButtonZjm1");
-            // a real click on the box, then the keys - 6 . 5 Enter, through the X server
-            var at = app.Ui(() => { var b = F<Control>("userControl_TextInsrzy3"); return b.PointToScreen(new Point(b.Width / 2, b.Height / 2)); });
+            // real clicks and keys through the X server: the box, then - 6 . 5 Enter; a mute; a setup button
             int m = app.Mark;
-            foreach (string x in new[] { "mousemove " + at.X + " " + at.Y + " click 1", "key minus 6 period 5 Return" })
-                System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("xdotool", x) { UseShellExecute = false }).WaitForExit();
-            Frame(m, 18, 4, "-", -650);
-            Assert.Equal(-65, app.Ui(() => F<Control_trackBar>("control_trackBarzjmsrzy3").Value));
+            XClick("userControl_TextInsrzy1");
+            Xdo("key minus 6 period 5 Return");
+            Frame(m, 16, 4, "-", -650);
+            Assert.Equal(-65, app.Ui(() => F<Control_trackBar>("control_trackBarzjmsrzy1").Value));
             Frame(Set("userControl_TextOutsczy2", -30), 25, 3, "-", -300);
             int muted = 1 - Bit(initdata.YxglqJy_k, 2);
             m = app.Mark;
-            app.Click("userControl_ButtonOutjy2");
+            XClick("userControl_ButtonOutjy2");
             Frame(m, 25, 1, "-", muted);
+            Assert.Null(app.WaitLine(m, l => l.StartsWith("SET block=25 sub=3"), 500));
 
             app.Click("userControl_ButtonZjm4");
             app.Click("userControl_ButtonZjm1");
-            Assert.Equal(-65, V("userControl_TextInsrzy3"));
+            Assert.Equal(-65, V("userControl_TextInsrzy1"));
             Assert.Equal(-30, V("userControl_TextOutsczy2"));
             Assert.Equal(muted == 1, app.Ui(() => F<UserControl_Button2>("userControl_ButtonOutjy2").Color_B2) == Lit);
+            XClick("userControl_ButtonIntdsz2");
+            Assert.True(DeviceTests.Until(() => Front() == "panelnewtdsz"), "input 2's page did not open");
+            Assert.Equal(2, initdata.HideAll);
         }
 
         [Fact]
@@ -113,6 +127,7 @@ namespace AudioEffects.Tests
         public void Input_eq_boxes_and_a_node_drag_send_band_frames_and_stay()
         {
             Input(4);
+            Assert.True(InWindow("control_Oscillogram13") && InWindow("userControl_TextJhqzxpl1_5"), "the EQ curve or its boxes reach out of the window");
             Frame(Set("userControl_TextJhqzxpl1_2", 1000), 55, 10, "1", 1000);
             Frame(Set("userControl_TextJhqzy1_2", -35), 55, 11, "1", -350);
             Frame(Set("userControl_TextJhqdk1_2", 150), 55, 12, "1", 150);

@@ -63,7 +63,7 @@ namespace AudioEffects.Tests
             app.Ui(() => Gain1.Value = 60);
             app.Later(() => app.Field<ToolStripMenuItem>("另存为AToolStripMenuItem").PerformClick());
             FileDialog("saveFileDialog1", file);
-            Assert.True(app.Ui(() => System.IO.File.Exists(file)));
+            Assert.True(DeviceTests.Until(() => System.IO.File.Exists(file)), "Save as wrote no file");
             app.Ui(() => Gain1.Value = -200);
             int mark = app.Mark;
             app.Later(() => app.Field<ToolStripMenuItem>("打开OToolStripMenuItem").PerformClick());
