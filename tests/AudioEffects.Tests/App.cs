@@ -62,6 +62,8 @@ namespace AudioEffects.Tests
         /// again in this process: the socket that exit closed is made anew and nobody is logged in.</summary>
         public void ExitAndStart()
         {
+            // a dialog's loop would take the quit that closing posts: close once only the main window shows
+            Assert.True(DeviceTests.Until(() => Ui(() => Application.OpenForms.Cast<Form>().All(f => f == Main || !f.Visible))));
             Later(() => Main.Close());
             Assert.True(ui.Join(20000), "the program did not end");
             member_variable.server = new System.Net.Sockets.UdpClient();
