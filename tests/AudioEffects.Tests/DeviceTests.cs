@@ -112,6 +112,12 @@ namespace AudioEffects.Tests
             Assert.Contains(lines, l => l.StartsWith("students1=" + string.Join(",", initdata.students1[0])));
             Assert.Contains(lines, l => l.StartsWith("Scece="));
             Assert.Null(app.WaitLine(mark, l => l.StartsWith("LOGOUT"), 2000));
+            // the device still holds the login: log in and out, so that neither side is logged in, as after a disconnect
+            app.Login("admin");
+            app.CloseBox();
+            app.Later(() => app.Field<ToolStripMenuItem>("BreakToolStripMenuItem").PerformClick());
+            app.CloseBox();
+            Assert.NotNull(app.WaitLine(mark, l => l.StartsWith("LOGOUT")));
         }
 
         static string Repo([CallerFilePath] string file = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(file), "..", ".."));
