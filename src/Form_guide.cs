@@ -39,6 +39,8 @@ namespace AudioEffects
         private void main_FormClosed(object sender, FormClosedEventArgs e)
         {
             this.Close();
+            // Mono's loop can miss the hidden guide's close and go on waiting: end it outright.
+            Application.ExitThread();
         }
 
         // The language items set Guide_kg and only hide Form1: Form1 is then built again, so that
