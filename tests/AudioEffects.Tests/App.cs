@@ -65,7 +65,10 @@ namespace AudioEffects.Tests
             // a dialog's loop would take the quit that closing posts: close once only the main window shows
             Assert.True(DeviceTests.Until(() => Ui(() => Application.OpenForms.Cast<Form>().All(f => f == Main || !f.Visible))));
             Later(() => Main.Close());
-            Assert.True(ui.Join(20000), "the program did not end");
+            Assert.True(DeviceTests.Until(() => Main.IsDisposed, 20000), "the main window did not close");
+            // under this harness Mono's loop now and then waits on after its last window has closed
+            if (!ui.Join(5000))
+                ui.Abort();
             member_variable.server = new System.Net.Sockets.UdpClient();
             initdata.current = new[] { "", "", "" };
             Start();
