@@ -72,9 +72,9 @@ namespace AudioEffects
 
         private void button1_Click(object sender, EventArgs e)
         {
-            // Hiding instead of closing keeps the form and its controls for the next time it is
-            // shown.
-            this.Hide();
+            // Ending the dialog through its result hides it without disposing it, so the form and its
+            // controls are kept for the next time it is shown.
+            this.DialogResult = DialogResult.Cancel;
         }
 
         private void FormCSXH_Load(object sender, EventArgs e)

@@ -59,8 +59,9 @@ namespace AudioEffects
         private void button1_Click(object sender, System.EventArgs e)
         {
             
-            // Hide keeps the form and its state, so the form can be shown again.
-            this.Hide();
+            // Ending the dialog through its result keeps the form and its state, so the form can be
+            // shown again.
+            this.DialogResult = DialogResult.Cancel;
 
         }
 

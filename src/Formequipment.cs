@@ -288,14 +288,14 @@ namespace AudioEffects
             {
                 button1.Enabled = false;
                 // With stc_lock1 set and not in STC51 mode, the window asks for a host restart and
-                // hides without searching.
+                // ends without searching.
                 if (stc_lock1 && !initdata.STC51_flag)
                 {
                     if (initdata.Language_flag == "Chinese")
                         MessageBox.Show("重启音频主机");
                     else if (initdata.Language_flag == "English")
                         MessageBox.Show("Restart the host audio");
-                    this.Hide();
+                    this.DialogResult = DialogResult.Cancel;
                 }
                 else
                 {

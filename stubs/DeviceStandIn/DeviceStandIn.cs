@@ -101,8 +101,11 @@ namespace DeviceStandIn
                         byte[] h = Frame(32, 0x04);
                         h[22] = 1;
                         Send(h);
+                        // Meters once a second too: Entrust_get reads nothing for 3 s after a recall, and what
+                        // comes in that time must fit the socket's buffer (8192 bytes by default under .NET;
+                        // about 250 datagrams under Linux), or the replies that follow it are dropped.
+                        Meters();
                     }
-                    Meters();
                 }
             }
         }

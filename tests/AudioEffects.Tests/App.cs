@@ -77,9 +77,25 @@ namespace AudioEffects.Tests
         /// <summary>Runs f on the UI thread and lets the window process what it caused.</summary>
         public T Ui<T>(Func<T> f)
         {
-            T r = (T)Main.Invoke(f);
-            Main.Invoke(new Action(Application.DoEvents));
+            T r = (T)Run(Main, f);
+            Run(Main, new Action(Application.DoEvents));
             return r;
+        }
+
+        bool stuck;
+
+        /// <summary>Runs d on the UI thread through c (at once when called there) and returns its result. A window that has
+        /// not answered within a minute (a modal box that d opened, a handler that blocks) fails the test, and from then on
+        /// every call fails at once.</summary>
+        public object Run(Control c, Delegate d)
+        {
+            if (!c.InvokeRequired)
+                return d.DynamicInvoke();
+            Assert.False(stuck, "the window stopped answering in an earlier test");
+            IAsyncResult r = c.BeginInvoke(d);
+            stuck = !r.AsyncWaitHandle.WaitOne(60000);
+            Assert.False(stuck, "the window did not answer within a minute");
+            return c.EndInvoke(r);
         }
 
         public void Ui(Action f) { Ui(() => { f(); return 0; }); }
@@ -93,7 +109,7 @@ namespace AudioEffects.Tests
             var until = DateTime.Now.AddMilliseconds(ms);
             while (DateTime.Now < until)
             {
-                var f = (Form)Main.Invoke(new Func<Form>(() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == typeName && x.Visible)));
+                var f = (Form)Run(Main, new Func<Form>(() => Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.GetType().Name == typeName && x.Visible)));
                 if (f != null) return f;
                 Thread.Sleep(100);
             }

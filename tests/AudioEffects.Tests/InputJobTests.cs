@@ -74,7 +74,7 @@ namespace AudioEffects.Tests
             app.Later(() => Raise(F<Control>("userControl_ButtonZjm2"), "OnClick", EventArgs.Empty));
             Form matrix = app.WaitForm("FormNewYPJZ");
             Assert.NotNull(matrix);
-            matrix.Invoke(new Action(matrix.Close));
+            app.Run(matrix, new Action(matrix.Close));
         }
 
         [Fact]

@@ -43,11 +43,11 @@ namespace AudioEffects.Tests
             app.Later(() => { Raise(app.Field<Control>("userControl_ButtonZjm2"), "OnClick", EventArgs.Empty); done.Set(); });
             var dlg = app.WaitForm("FormNewYPJZ");
             Assert.NotNull(dlg);
-            return (dlg, n => dlg.Invoke(new Action(() => Raise(n == "" ? dlg : Get<object>(dlg, n), "OnClick", EventArgs.Empty))),
-                () => { dlg.Invoke(new Action(dlg.Close)); Assert.True(done.Wait(5000)); });
+            return (dlg, n => app.Run(dlg, new Action(() => Raise(n == "" ? dlg : Get<object>(dlg, n), "OnClick", EventArgs.Empty))),
+                () => { app.Run(dlg, new Action(dlg.Close)); Assert.True(done.Wait(5000)); });
         }
 
-        static bool Lit(Form dlg, string n) => (bool)dlg.Invoke(new Func<bool>(() => Get<Control>(dlg, n).BackgroundImage == member_variable._downImage));
+        bool Lit(Form dlg, string n) => (bool)app.Run(dlg, new Func<bool>(() => Get<Control>(dlg, n).BackgroundImage == member_variable._downImage));
 
         [Fact]
         public void Matrix_routes_input_1_to_output_3_and_back()

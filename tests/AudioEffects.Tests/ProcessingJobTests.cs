@@ -26,10 +26,10 @@ namespace AudioEffects.Tests
         static int Bit(uint mask, int ch) => (int)(mask >> (ch - 1)) & 1;
 
         // On a dialog, or on the main window (app.Main): everything runs on the UI thread.
-        void Do(Form f, Action a) => f.Invoke(a);
+        void Do(Form f, Action a) => app.Run(f, a);
         void Set(Form f, string box, int v) => Do(f, () => Get<UserControl_Text>(f, box).Value = v);
-        int Value(Form f, string box) => (int)f.Invoke(new Func<object>(() => Get<UserControl_Text>(f, box).Value));
-        bool IsLit(Form f, string control) => (bool)f.Invoke(new Func<object>(() => Get<Control>(f, control).ForeColor == Lit));
+        int Value(Form f, string box) => (int)app.Run(f, new Func<object>(() => Get<UserControl_Text>(f, box).Value));
+        bool IsLit(Form f, string control) => (bool)app.Run(f, new Func<object>(() => Get<Control>(f, control).ForeColor == Lit));
 
         /// <summary>Clicks a main-window button whose handler shows a dialog modally, and returns the dialog.</summary>
         Form Open(string button, string form)
@@ -40,12 +40,12 @@ namespace AudioEffects.Tests
             return f;
         }
 
-        /// <summary>The dialog's close button, then the rest of the handler that opened it.</summary>
+        /// <summary>The dialog's close button, then the rest of the handler that opened it: its modal loop has ended
+        /// once the main window takes input again.</summary>
         void Shut(Form f)
         {
             Do(f, () => Click(Get<Control>(f, "button1")));
-            Thread.Sleep(300);
-            app.Ui(() => 0);
+            Assert.True(DeviceTests.Until(() => app.Ui(() => app.Main.Enabled)), "the main window stays disabled after " + f.Name + " closed");
         }
 
         void Frame(int mark, int block, int sub, string idx, int value)

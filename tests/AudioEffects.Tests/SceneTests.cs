@@ -27,11 +27,15 @@ namespace AudioEffects.Tests
         void Press(string button) => app.Later(() => typeof(Control).GetMethod("OnMouseUp", BindingFlags.Instance | BindingFlags.NonPublic)
             .Invoke(app.Field<Control>(button), new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) }));
 
-        /// <summary>Types a file name into the shown file dialog and confirms it.</summary>
-        void FileDialog(string field, string file)
+        /// <summary>Opens a file dialog from its menu item, types a file name into it and confirms it. The dialog starts in
+        /// the file's folder: Mono's starts in the folder it remembers (~/.mono/mwf_config) or in ~/Desktop, and where that
+        /// folder is gone it answers the name with a modal message box.</summary>
+        void FileDialog(string item, string field, string file)
         {
-            Assert.NotNull(app.WaitForm("DialogForm"));
             var dlg = app.Field<FileDialog>(field);
+            app.Ui(() => dlg.InitialDirectory = System.IO.Path.GetDirectoryName(file));
+            app.Later(() => app.Field<ToolStripMenuItem>(item).PerformClick());
+            Assert.NotNull(app.WaitForm("DialogForm"));
             app.Ui(() =>
             {
                 ((ComboBox)App.Find(typeof(FileDialog), "fileNameComboBox").GetValue(dlg)).Text = file;
@@ -61,13 +65,11 @@ namespace AudioEffects.Tests
         {
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "scene-test-" + Guid.NewGuid().ToString("N") + ".dat");
             app.Ui(() => Gain1.Value = 60);
-            app.Later(() => app.Field<ToolStripMenuItem>("另存为AToolStripMenuItem").PerformClick());
-            FileDialog("saveFileDialog1", file);
+            FileDialog("另存为AToolStripMenuItem", "saveFileDialog1", file);
             Assert.True(DeviceTests.Until(() => System.IO.File.Exists(file)), "Save as wrote no file");
             app.Ui(() => Gain1.Value = -200);
             int mark = app.Mark;
-            app.Later(() => app.Field<ToolStripMenuItem>("打开OToolStripMenuItem").PerformClick());
-            FileDialog("openFileDialog1", file);
+            FileDialog("打开OToolStripMenuItem", "openFileDialog1", file);
             Assert.NotNull(app.WaitLine(mark, l => l == "SET block=16 sub=4 idx=- value=600"));
             Assert.Equal(60, app.Ui(() => Gain1.Value));
             System.IO.File.Delete(file);
