@@ -31,21 +31,25 @@ namespace AudioEffects.Tests
         int Value(Form f, string box) => (int)app.Run(f, new Func<object>(() => Get<UserControl_Text>(f, box).Value));
         bool IsLit(Form f, string control) => (bool)app.Run(f, new Func<object>(() => Get<Control>(f, control).ForeColor == Lit));
 
+        ManualResetEventSlim handled;
+
         /// <summary>Clicks a main-window button whose handler shows a dialog modally, and returns the dialog.</summary>
         Form Open(string button, string form)
         {
-            app.Later(() => app.Click(button));
+            var done = handled = new ManualResetEventSlim();
+            app.Later(() => { app.Click(button); done.Set(); });
             Form f = app.WaitForm(form);
             Assert.NotNull(f);
             return f;
         }
 
-        /// <summary>The dialog's close button, then the rest of the handler that opened it: its modal loop has ended
-        /// once the main window takes input again.</summary>
+        /// <summary>The dialog's close button, then the rest of the handler that opened it, after which the main window
+        /// takes input again.</summary>
         void Shut(Form f)
         {
             Do(f, () => Click(Get<Control>(f, "button1")));
-            Assert.True(DeviceTests.Until(() => app.Ui(() => app.Main.Enabled)), "the main window stays disabled after " + f.Name + " closed");
+            Assert.True(handled.Wait(5000), f.Name + " did not end its modal loop");
+            Assert.True(app.Ui(() => app.Main.Enabled), "the main window stays disabled after " + f.Name + " closed");
         }
 
         void Frame(int mark, int block, int sub, string idx, int value)
