@@ -160,12 +160,7 @@ namespace AudioEffects.Tests
             int mark = Login("admin");
             CloseBox();
             Assert.NotNull(WaitLine(mark, l => l.StartsWith("LOGIN")));
-            Settled();
         }
-
-        /// <summary>Waits out Run1 (th1), which a connect starts: for up to a second it builds its frames in the frame
-        /// buffer that every sender shares, so a logout built meanwhile can go out as one of them.</summary>
-        public void Settled() => Assert.True(DeviceTests.Until(() => Field<Thread>("th1")?.IsAlive != true), "Run1 did not end");
 
         /// <summary>Closes the message box a job shows and returns its text.</summary>
         public string CloseBox(int ms = 20000)

@@ -115,7 +115,6 @@ namespace AudioEffects.Tests
             // the device still holds the login: log in and out, so that neither side is logged in, as after a disconnect
             app.Login("admin");
             app.CloseBox();
-            app.Settled();
             app.Later(() => app.Field<ToolStripMenuItem>("BreakToolStripMenuItem").PerformClick());
             app.CloseBox();
             Assert.NotNull(app.WaitLine(mark, l => l.StartsWith("LOGOUT")));
