@@ -155,19 +155,14 @@ namespace AudioEffects
                         int soft_yj = 0 - byte_int(dt[48], dt[49], dt[50]);
                         if (soft_yj > 3000) soft_yj = 3000;
 
+                        // feedback runs on the window's thread, where the gate dialog's LED is set too
                         if (soft_yj != 0)
                         {
-                            Task.Factory.StartNew(() =>
-                            {
-                                anotherZSM.SetLEDUp(initdata.HideAll);
-                            });
+                            anotherZSM.SetLEDUp(initdata.HideAll);
                         }
                         else
                         {
-                            Task.Factory.StartNew(() =>
-                            {
-                                anotherZSM.SetLEDDown(initdata.HideAll);
-                            });
+                            anotherZSM.SetLEDDown(initdata.HideAll);
                         }
                     }
                     in_put[dt[32] - 44] = yj;

@@ -475,10 +475,14 @@ namespace AudioEffects
                         initdata.em[0] += Emdata(data_11[156 + m]);
                         m++;
                     }
+                    // The list is filled and sized on the window's thread only: text measured from the
+                    // receive thread while the window draws crashes Mono's drawing library.
                     if (!this.InvokeRequired)
+                    {
                         loadData(initdata.Equipment);
-                    listView1.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
-                    listView1.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
+                        listView1.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
+                        listView1.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
+                    }
                     index++;
                 }
                 catch (Exception e)

@@ -34,17 +34,19 @@ namespace AudioEffects
                 Application.DoEvents();
                 Thread.Sleep(10);
             }
-            DestroyHandle();
+            if (IsHandleCreated)
+                DestroyHandle();
             return DialogResult.OK;
         }
 
         // Hide comes from another thread, so it is passed to the thread that owns the window, and
-        // waited for: a message box the UI thread shows next would otherwise disable (and repaint)
-        // this window while it is still up, from the wrong thread, and Mono crashes.
+        // waited for, the handle's end included: a message box the UI thread shows next would
+        // otherwise disable (and repaint) this window while it is still up, or draw while this
+        // thread still works on its window, and Mono crashes.
         protected override void SetVisibleCore(bool value)
         {
             if (IsHandleCreated && InvokeRequired)
-                Invoke(new MethodInvoker(delegate { SetVisibleCore(value); }));
+                Invoke(new MethodInvoker(delegate { SetVisibleCore(value); if (!value) DestroyHandle(); }));
             else
                 base.SetVisibleCore(value);
         }

@@ -59,7 +59,8 @@ namespace AudioEffects.Tests
         }
 
         /// <summary>Exit as the user does (closing the main window ends the program), then start it
-        /// again in this process: the socket that exit closed is made anew and nobody is logged in.</summary>
+        /// again in this process: the socket that exit closed is made anew, nobody is logged in and
+        /// frames may go out, as in a new process.</summary>
         public void ExitAndStart()
         {
             // a dialog's loop would take the quit that closing posts: close once only the main window shows
@@ -71,6 +72,7 @@ namespace AudioEffects.Tests
                 ui.Abort();
             member_variable.server = new System.Net.Sockets.UdpClient();
             initdata.current = new[] { "", "", "" };
+            initdata.Connect_kg = true;
             Start();
         }
 
@@ -89,7 +91,7 @@ namespace AudioEffects.Tests
         /// every call fails at once.</summary>
         public object Run(Control c, Delegate d)
         {
-            if (!c.InvokeRequired)
+            if (Thread.CurrentThread == ui) // not c.InvokeRequired: Mono answers false while a handle is being made
                 return d.DynamicInvoke();
             Assert.False(stuck, "the window stopped answering in an earlier test");
             IAsyncResult r = c.BeginInvoke(d);

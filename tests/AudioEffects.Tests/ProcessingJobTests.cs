@@ -121,6 +121,23 @@ namespace AudioEffects.Tests
             Shut(f);
         }
 
+        /// <summary>The gate dialog's LED follows its channel's gate meter, and is set on the window's thread.</summary>
+        [Fact]
+        public void The_gate_LED_follows_the_gate_meter_on_the_window_thread()
+        {
+            Input(6);
+            Form f = Open("control_buttonTdszyxglq_1", "FormZSM");
+            var led = Get<Control>(f, "userControl_Button22");
+            bool onWindowThread = false;
+            var set = new ManualResetEventSlim();
+            EventHandler seen = (s, e) => { onWindowThread = !app.Main.InvokeRequired; set.Set(); };
+            Do(f, () => led.BackgroundImageChanged += seen);
+            Assert.True(set.Wait(5000), "no gate meter reached the LED");
+            Do(f, () => led.BackgroundImageChanged -= seen);
+            Assert.True(onWindowThread);
+            Shut(f);
+        }
+
         [Fact]
         public void Automatic_gain_holds_target_and_threshold_to_each_other_on_the_dialog_and_the_page_for_its_own_channel()
         {
