@@ -211,7 +211,7 @@ namespace AudioEffects.Tests
         }
 
         /// <summary>Scene recall (Entrust_get) against a device played by the test on its own socket:
-        /// it waits past its 3 s for the 0x21 frames (one is enough: the last frame read is tested
+        /// it sleeps 3 s, then reads the 0x21 frames (one is enough: the last frame read is tested
         /// again), then asks for the current scene (0x86, [19] = ff) and takes [18] of the reply if
         /// something is already queued, else keeps the scene it asked for; that scene goes into the
         /// parameter read that follows.</summary>
@@ -238,12 +238,14 @@ namespace AudioEffects.Tests
                     app.Later(() => app.Main.Entrust_get(""));
                     byte[] f = dev.Receive(ref from);
                     Assert.Equal(new byte[] { 0x80, 2 }, new[] { f[16], f[18] });
-                    Thread.Sleep(3500);
-                    Assert.Equal(0, dev.Available);
+                    // the frames come while the program sleeps its 3 s, as the device's do, so all are queued when it reads
+                    Thread.Sleep(500);
                     for (int i = 0; i < frames; i++)
                         dev.Send(F(33, 16, 0x80), 33, prog);
                     if (frames == 2)
                         dev.Send(F(68, 32, 60), 68, prog);
+                    Thread.Sleep(1000);
+                    Assert.Equal(0, dev.Available);
                     f = dev.Receive(ref from);
                     Assert.Equal(new byte[] { 32, 0x86, 0xff }, new[] { f[0], f[16], f[19] });
                     if (frames == 2)
