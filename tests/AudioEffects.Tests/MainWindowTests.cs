@@ -23,6 +23,12 @@ namespace AudioEffects.Tests
                 .Concat(Enumerable.Range(1, 8).SelectMany(i => new[] { "control_progressBarin" + i, "control_progressBarout" + i }));
             Assert.Empty(app.Ui(() => shown.Where(n => !app.Field<Control>(n).Visible).ToArray()));
             Assert.False(app.Ui(() => Application.OpenForms["Form_guide"].Visible));
+            // the AUTO MIXER button's two-line caption takes its text's size and stays inside the button
+            var mixer = app.Field<UserControl_Button2_new>("userControl_Button2_new1");
+            var caption = (Control)App.Find(typeof(UserControl_Button2_new), "label1").GetValue(mixer);
+            Assert.Equal("AUTO\r\nMIXER", app.Ui(() => caption.Text));
+            Assert.True(app.Ui(() => caption.Width >= caption.PreferredSize.Width && caption.Height >= caption.PreferredSize.Height
+                && mixer.ClientRectangle.Contains(caption.Bounds)), "the AUTO MIXER caption is cut off");
         }
 
         /// <summary>Every menu item and toolbar button sits in its bar under the Name its handler tests, wired to that handler
