@@ -120,7 +120,9 @@ namespace AudioEffects
             // The header takes two elevenths of the height. Example: height 220 gives 20, a
             // 40-pixel header, and font 2*20/3 = 13 (integer), times 0.9 = 11.7, cast to 11.
             int chengdu = this.Height/11;
-            label1.Font = new System.Drawing.Font("Arial", (int)(2*chengdu/3*0.9f));
+            int fontSize = (int)(2*chengdu/3*0.9f);
+            if (fontSize > 0)
+                label1.Font = new System.Drawing.Font("Arial", fontSize);
             label1.Location = new Point((this.Width - label1.Width) / 2, ((2*chengdu) - label1.Height) / 2); ;
             selectList1.Height = this.Height - 2 * chengdu;
             selectList1.Width = this.Width;
@@ -135,7 +137,7 @@ namespace AudioEffects
                 return;
             else
                 Combobox_temp = selectList1.Combobox_temp;
-            change();
+            Onchange();
 
         }
 
