@@ -264,14 +264,15 @@ namespace AudioEffects
         }
         public void ShowStatus()
         {
-            // Indexes lamps directly with click and prohibit, here taken as 0-based; a prohibit of
-            // -1 skips the disabled lamp.
+            // Indexes lamps with click and prohibit, both one-based; a value of 0 or less skips
+            // that lamp.
             ColumnLogo[] myColum = new ColumnLogo[] { columnLogo1, columnLogo2, columnLogo3, columnLogo4, columnLogo5, columnLogo6, columnLogo7, columnLogo8 };
        
-            myColum[click].Status = 1;
-            if (prohibit != -1)
+            if (click > 0)
+                myColum[click - 1].Status = 1;
+            if (prohibit > 0)
             {
-                myColum[prohibit].Status = 2;
+                myColum[prohibit - 1].Status = 2;
             }
         }
         public event ComboboxChangedEventHandler ComboboxChanged;
