@@ -244,14 +244,16 @@ namespace AudioEffects
                 {
                     size_k = -120;
                 }
-                this.BackgroundImage = (Image)KiRotate(image, size_k, Color.Transparent);
+                ReplaceBackground(KiRotate(image, size_k, Color.Transparent));
                 // Integer mapping from angle to value. With 0..100 and size_k=61: 100*181/240 =
-                // 75. knob_V then recomputes size_k as 75*240/100-120 = 60, so the angle snaps to
-                // the value grid.
+                // 75. knob_V then draws the angle 75*240/100-120 = 60, snapped to the value grid,
+                // while size_k keeps the dragged angle.
                 Value = (System.Convert.ToInt32(Max_knob) - System.Convert.ToInt32(Min_knob)) * (size_k + 120) / 240 + System.Convert.ToInt32(Min_knob);
+                int drag_k = size_k;
                 // This assigns the field directly, so the event is raised on every call even when
                 // Value is unchanged.
                 OnKnobChanged(new KnobChangedEventArgs(Value));
+                size_k = drag_k;
             }
         }
         /// <summary>
@@ -330,7 +332,14 @@ namespace AudioEffects
                 image = new Bitmap(image_k, this.ClientSize.Width * 99 / 100, this.ClientSize.Height * 99 / 100);
                 kk2 = false;
             }
-            this.BackgroundImage = (Image)KiRotate(image, size_k, Color.Transparent);
+            ReplaceBackground(KiRotate(image, size_k, Color.Transparent));
+        }
+        private void ReplaceBackground(Image next)
+        {
+            Image old = this.BackgroundImage;
+            this.BackgroundImage = next;
+            if (old != null && old != next)
+                old.Dispose();
         }
         /// <summary>
         /// Same redraw as knob_V, for callers that change the value or range without raising
