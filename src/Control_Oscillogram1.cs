@@ -147,19 +147,19 @@ namespace AudioEffects
                 else if (X1_Value[i] >= 50 && X1_Value[i] <= 100) 
                     x_this = (((X1_Value[i] - 50) / 50.0) * (663 / 9.0) + 73 + 67) * this_k;
                 else if (X1_Value[i] >= 100 && X1_Value[i] <= 200) 
-                    x_this = (((X1_Value[i] - 100) / 100.0) * (663 / 9.0) + 146 + 67) * this_k;
+                    x_this = (((X1_Value[i] - 100) / 100.0) * (663 / 9.0) + 147 + 67) * this_k;
                 else if (X1_Value[i] >= 200 && X1_Value[i] <= 500) 
-                    x_this = (((X1_Value[i] - 200) / 300.0) * (663 / 9.0) + 219 + 67) * this_k;
+                    x_this = (((X1_Value[i] - 200) / 300.0) * (663 / 9.0) + 221 + 67) * this_k;
                 else if (X1_Value[i] >= 500 && X1_Value[i] <= 1000) 
-                    x_this = (((X1_Value[i] - 500) / 500.0) * (663 / 9.0) + 292 + 67) * this_k;
+                    x_this = (((X1_Value[i] - 500) / 500.0) * (663 / 9.0) + 294 + 67) * this_k;
                 else if (X1_Value[i] >= 1000 && X1_Value[i] <= 2000) 
-                    x_this = (((X1_Value[i] - 1000) / 1000.0) * (663 / 9.0) + 365 + 67) * this_k;
+                    x_this = (((X1_Value[i] - 1000) / 1000.0) * (663 / 9.0) + 368 + 67) * this_k;
                 else if (X1_Value[i] >= 2000 && X1_Value[i] <= 5000) 
-                    x_this = (((X1_Value[i] - 2000) / 3000.0) * (663 / 9.0) + 438 + 67) * this_k;
+                    x_this = (((X1_Value[i] - 2000) / 3000.0) * (663 / 9.0) + 442 + 67) * this_k;
                 else if (X1_Value[i] >= 5000 && X1_Value[i] <= 10000)
-                    x_this = (((X1_Value[i] - 5000) / 5000.0) * (663 / 9.0) + 511 + 67) * this_k;
+                    x_this = (((X1_Value[i] - 5000) / 5000.0) * (663 / 9.0) + 515 + 67) * this_k;
                 else if (X1_Value[i] >= 10000 && X1_Value[i] <= 20000) 
-                    x_this = (((X1_Value[i] - 10000) / 10000.0) * (663 / 9.0) + 584 + 67) * this_k;
+                    x_this = (((X1_Value[i] - 10000) / 10000.0) * (663 / 9.0) + 589 + 67) * this_k;
                 
                 // Gain +15 maps to y 0, gain 0 to 166 and gain -15 to 333. The integer division
                 // happens before the result is multiplied by this_k.
@@ -311,7 +311,8 @@ namespace AudioEffects
             // the fraction is 39/73.67 ≈ 0.53, and the result is about 764 Hz.
             for (int i = 1; i <= 9; i++)
             {
-                if (obj.Location.X >= (663 * (i - 1) / 9 + 67) * this_k && obj.Location.X < (663 * (i) / 9 + 67) * this_k)
+                if (obj.Location.X >= (663 * (i - 1) / 9 + 67) * this_k && (obj.Location.X < (663 * (i) / 9 + 67) * this_k
+                    || (i == 9 && obj.Location.X <= (663 * (i) / 9 + 67) * this_k)))
                 {
                     double fgsk = (obj.Location.X - (67 + (663 * (i - 1) / 9)) * this_k) / ((663 * this_k) / 9);
                     switch (i)
@@ -634,8 +635,9 @@ namespace AudioEffects
             p.AddLine(new Point((int)(this_k * 920), (int)(this_k * 177)), new Point((int)(this_k * 920), (int)(this_k * 177) * 4));
             pen.LineJoin = LineJoin.Bevel;
             e.Graphics.DrawPath(pen, p);
-            pen.Brush = new TextureBrush(Control_Oscillogram1.image_k);
-            e.Graphics.FillPath(pen.Brush, p);
+            TextureBrush tb = new TextureBrush(Control_Oscillogram1.image_k);
+            e.Graphics.FillPath(tb, p);
+            tb.Dispose(); pen.Dispose(); p.Dispose();
 
         }
 
