@@ -164,7 +164,7 @@ namespace AudioEffects
             double x1 = 0;
             // The axis has 9 segments, each 663/9 ≈ 73.7 units wide, starting at x = 67. Their
             // edges are 20, 50, 100, 200, 500, 1k, 2k, 5k, 10k and 20k Hz, and the frequency is
-            // linear inside a segment. For example, 1000 Hz at width 816 gives x1 = 432.
+            // linear inside a segment. For example, 1000 Hz at width 816 gives x1 = 435.
             for (int i = 0; i < 8; i++)
             {
                 // A frequency outside 20..20000 matches no branch, and x1 keeps the previous
@@ -174,19 +174,19 @@ namespace AudioEffects
                 else if ((X1_Value[i] >= 50) && (X1_Value[i] <= 100))
                 { x1 =( ((X1_Value[i] - 50) / 50.0 *663.0 / 9 +73+67)  * this_k); }
                 else if ((X1_Value[i] >= 100) && (X1_Value[i] <= 200))
-                { x1 = (((X1_Value[i] - 100) / 100.0 * 663.0 / 9 +146+67) * this_k); }
+                { x1 = (((X1_Value[i] - 100) / 100.0 * 663.0 / 9 +147+67) * this_k); }
                 else if ((X1_Value[i] >= 200) && (X1_Value[i] <= 500))
-                { x1 = (((X1_Value[i] - 200) / 300.0 * 663.0 / 9 + 219 + 67) * this_k); }
+                { x1 = (((X1_Value[i] - 200) / 300.0 * 663.0 / 9 + 221 + 67) * this_k); }
                 else if ((X1_Value[i] >= 500) && (X1_Value[i] <= 1000))
-                { x1 = (((X1_Value[i] - 500) / 500.0 * 663.0 / 9 + 292 + 67) * this_k); }
+                { x1 = (((X1_Value[i] - 500) / 500.0 * 663.0 / 9 + 294 + 67) * this_k); }
                 else if ((X1_Value[i] >= 1000) && (X1_Value[i] <= 2000))
-                { x1 = (((X1_Value[i] - 1000) / 1000.0 * 663.0 / 9 + 365 + 67) * this_k); }
+                { x1 = (((X1_Value[i] - 1000) / 1000.0 * 663.0 / 9 + 368 + 67) * this_k); }
                 else if ((X1_Value[i] >= 2000) && (X1_Value[i] <= 5000))
-                { x1 = (((X1_Value[i] - 2000) / 3000.0 * 663.0 / 9 + 438 + 67) * this_k); }
+                { x1 = (((X1_Value[i] - 2000) / 3000.0 * 663.0 / 9 + 442 + 67) * this_k); }
                 else if ((X1_Value[i] >= 5000) && (X1_Value[i] <= 10000))
-                { x1 = (((X1_Value[i] - 5000) / 5000.0 * 663.0 / 9 + 511 + 67) * this_k); }
+                { x1 = (((X1_Value[i] - 5000) / 5000.0 * 663.0 / 9 + 515 + 67) * this_k); }
                 else if ((X1_Value[i] >= 10000) && (X1_Value[i] <= 20000))
-                { x1 = (((X1_Value[i] - 10000) / 10000.0 *  663.0 / 9+584+67) * this_k); }
+                { x1 = (((X1_Value[i] - 10000) / 10000.0 *  663.0 / 9+589+67) * this_k); }
 
                 // Gain +15 maps to y = 0 and -15 to 333 * this_k. The integer division comes
                 // first, so gain 6 gives 2997/30 = 99.
@@ -301,7 +301,7 @@ namespace AudioEffects
             // Hz.
             for(int i=1;i<10;i++)
             {
-                if(m.Location.X>= (663 * (i - 1) / 9 + 67) * this_k && m.Location.X < (663 * i / 9 + 67) * this_k)
+                if(m.Location.X>= (663 * (i - 1) / 9 + 67) * this_k && m.Location.X <= (663 * i / 9 + 67) * this_k)
                 {
                     double X = (double)(m.Location.X-(67+(663 * (i-1) / 9))*this_k)/(663*this_k  / 9);
                     switch(i)
@@ -422,6 +422,7 @@ namespace AudioEffects
             Graphics myGraph = this.CreateGraphics();
             myGraph.CompositingQuality = System.Drawing.Drawing2D.CompositingQuality.HighQuality;//渲染成度的质量
             myGraph.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;//平滑处理方式。  
+            myGraph.Dispose();
 
             System.Drawing.Drawing2D.GraphicsPath graphPath = new System.Drawing.Drawing2D.GraphicsPath();
             System.Drawing.Pen p1 = new System.Drawing.Pen(Color.Black, 1);
@@ -539,8 +540,9 @@ namespace AudioEffects
             p1.LineJoin = System.Drawing.Drawing2D.LineJoin.Bevel;
             e.Graphics.DrawPath(p1, graphPath);         //画线
             // The outline is drawn before the fill, so the texture is painted over it.
-            p1.Brush = new TextureBrush(image_k);
-            e.Graphics.FillPath(p1.Brush, graphPath);//填充
+            TextureBrush tb = new TextureBrush(image_k);
+            e.Graphics.FillPath(tb, graphPath);//填充
+            tb.Dispose(); p1.Dispose(); graphPath.Dispose();
 
             #endregion     
         }
