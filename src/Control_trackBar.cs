@@ -523,20 +523,26 @@ namespace AudioEffects
         }
 
         /// <summary>
-        /// Clicking the track centres the knob on the click's Y and always uses the vertical
-        /// conversion. Clicks on the knob itself go to the knob's handlers.
+        /// Clicking the track centres the knob on the click along the slider's axis and uses the
+        /// conversion for that orientation. Clicks on the knob itself go to the knob's handlers.
         /// </summary>
         private void Control_trackBar_Click(object sender, EventArgs e)
         {
             Point p = Control.MousePosition;
             Point pc = this.PointToClient(p);
-            control_trackBar21.Location = new Point(control_trackBar21.Location.X, pc.Y - control_trackBar21.Height / 2);
+            if (Vertical)
+                control_trackBar21.Location = new Point(control_trackBar21.Location.X, pc.Y - control_trackBar21.Height / 2);
+            else
+                control_trackBar21.Location = new Point(pc.X - control_trackBar21.Width / 2, control_trackBar21.Location.Y);
 
             /*******
              * 正对对数电平等非对称刻度，坐标的值转换
              * *******/
             int intv = 0;
-            intv = (max + min) - ((int)((double)(max - min) * (double)control_trackBar21.Location.Y / (Height_max - Height_min) + min) - (offset));
+            if (Vertical)
+                intv = (max + min) - ((int)((double)(max - min) * (double)control_trackBar21.Location.Y / (Height_max - Height_min) + min) - (offset));
+            else
+                intv = (int)((double)(max - min) * (double)control_trackBar21.Location.X / (Height_max - Height_min) + min) - (offset);
             if (intv < (min + (max - min) / 100))
                 intv = min;
             if (intv > (max - (max - min) / 100))
@@ -567,8 +573,16 @@ namespace AudioEffects
         {
             if (jinyongZT)
                 return;
-            BackgroundImage = new Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("AudioEffects.picture.滑块2.png"));
-            control_trackBar21.BackgroundImage = new Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("AudioEffects.picture.滑块1.png"));
+            if (Vertical)
+            {
+                BackgroundImage = new Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("AudioEffects.picture.滑块2.png"));
+                control_trackBar21.BackgroundImage = new Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("AudioEffects.picture.滑块1.png"));
+            }
+            else
+            {
+                BackgroundImage = new Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("AudioEffects.picture.滑块22.png"));
+                control_trackBar21.BackgroundImage = new Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("AudioEffects.picture.滑块21.png"));
+            }
         }
 
         private void control_trackBar21_MouseEnter(object sender, EventArgs e)
@@ -581,10 +595,7 @@ namespace AudioEffects
 
         private void control_trackBar21_MouseLeave(object sender, EventArgs e)
         {
-            if (jinyongZT)
-                return;
-            BackgroundImage = new Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("AudioEffects.picture.滑块2.png"));
-            control_trackBar21.BackgroundImage = new Bitmap(System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream("AudioEffects.picture.滑块1.png"));
+            Control_trackBar_MouseLeave(sender, e);
         }
 
         #region Component Designer generated code
