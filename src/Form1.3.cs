@@ -639,7 +639,8 @@ namespace AudioEffects
         public void Entrust_Upload(string dt)
         {
             //选择文件
-            openFileDialog1.ShowDialog();
+            if (openFileDialog1.ShowDialog() != DialogResult.OK)
+                return;
 
             try
             {
@@ -754,13 +755,15 @@ namespace AudioEffects
 
             int jj = 0;
             // The loop ends either on a completion reply or after two replies that start with
-            // 0x21. It blocks in Receive only when data is already waiting, so if nothing arrives
-            // it spins on the last data_2.
+            // 0x21. It blocks in Receive only when data is already waiting, and stops waiting
+            // once no reply is queued.
             while (jj < 2)
             {
                 if (server.Available > 0)
                     data_2 = server.Receive(ref sender1);
-                if (data_2[0] == 2 && data[16] == 144)
+                else
+                    break;
+                if (data_2[0] == 2 && data_2[16] == 144)
                 {
                     break;//设置完成
                 }
@@ -773,23 +776,28 @@ namespace AudioEffects
             CalCrc32(data, data[0]);
             if (All_control() == 1)
                 server.Send(data, (int)data[0]);
-            // The read-back is parsed only if a reply is already queued; otherwise current2[0]
-            // keeps the value from Scece[temp1].
+            // The read-back is parsed only if a reply is already queued, and waited for at most a
+            // second; otherwise current2[0] keeps the value from Scece[temp1].
             if (server.Available > 0)
             {
-                while (true)
+                for (DateTime end = DateTime.Now.AddSeconds(1); DateTime.Now < end; )
                 {
+                    if (server.Available == 0)
+                    {
+                        Thread.Sleep(1);
+                        continue;
+                    }
                     data_2 = server.Receive(ref sender1);
                     if (data_2[0] == 32 && data_2[19] == 0xff)
                     {
                         // Byte 18 of the matching reply is the scene number the device reports as
                         // active.
                         initdata.current2[0] = (data_2[18]).ToString();
+                        // One more datagram is taken after the match and discarded.
+                        data_2 = server.Receive(ref sender1);
                         break;
                     }
                 }//while 循环查询有用信息出现，退出
-                // One more datagram is taken after the match and discarded.
-                data_2 = server.Receive(ref sender1);
             }//if
             //查询场景
             progressBar1.Visible = true;
