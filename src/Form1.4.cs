@@ -538,6 +538,9 @@ namespace AudioEffects
             server2.BeginReceive(new AsyncCallback(ReceiveCallback_stc), state11);
         }
 
+        //Rc 处理过程中是否已重新开始接收
+        private bool rc_receive_restarted = false;
+
         //等待接受及处理函数
         public void ReceiveCallback(IAsyncResult ar)
         {
@@ -551,8 +554,10 @@ namespace AudioEffects
                 UdpState state2 = new UdpState();
                 state2.e = sender1;
                 state2.u = server;
+                rc_receive_restarted = false;
                 Rc(recvBytes);
-                server.BeginReceive(new AsyncCallback(ReceiveCallback), state2);
+                if (!rc_receive_restarted)
+                    server.BeginReceive(new AsyncCallback(ReceiveCallback), state2);
             }
             else
             {
@@ -778,6 +783,7 @@ namespace AudioEffects
             state2.e = sender1;
             state2.u = server;
             server.BeginReceive(new AsyncCallback(ReceiveCallback), state2);
+            rc_receive_restarted = true;
             Thread.Sleep(100);
             th3_flag = false;
             initdata.temp1 = n1;
