@@ -376,7 +376,7 @@ namespace AudioEffects
         {
             uint a = initdata.SryXsr_k;
             uint b = initdata.SryMksr_k;
-            int index = userControl_Choose3.Combobox_temp;
+            int index = initdata.HideAll;
             // Bit index-1 of SryXsr_k and SryMksr_k encode three states. Both clear, or Mksr set,
             // moves the channel to Xsr. Xsr set moves it to Mksr and enables the hxdy button. In
             // every case SryCsxh_k is cleared for the channel.
