@@ -440,6 +440,7 @@ namespace AudioEffects
 				{
 					this.Width = (int)oldwidth;
 					isOK = true;
+					this.ResumeLayout();
 				}
 				else
 				{
