@@ -739,14 +739,12 @@ namespace AudioEffects
                                 initdata.JhqDk_V[initdata.HideAll - 1, i1] = FGQ1_oct / 100f;
                             }
                             send_flag = true;
-                            // The bandwidth packet reuses the FGQ1 buffer. The band index written
-                            // is FGQ1_xyi - 10, so handle 13 gives band 2.
-                            if (FGQ_flag)
-                            {
-                                FGQ_flag = false;
-                                init_data34(1, 0x00, 0x02, 12, 52);
-                                for (int k = 0; k < 52; k++) initdata.FGQ1[k] = data[k];
-                            }
+                            // The bandwidth packet reuses the FGQ1 buffer, so the next point drag
+                            // rebuilds it. The band index written is FGQ1_xyi - 10, so handle 13
+                            // gives band 2.
+                            FGQ_flag = true;
+                            init_data34(1, 0x00, 0x02, 12, 52);
+                            for (int k = 0; k < 52; k++) initdata.FGQ1[k] = data[k];
                             initdata.FGQ1[initdata.FGQ1[0] - 8] = (byte)(FGQ1_xyi - 10);
                             int_byte(FGQ1_oct, initdata.FGQ1);//kuan
                             initdata.FGQ1[32] = (byte)(52 + initdata.HideAll - 1);
