@@ -442,12 +442,11 @@ namespace AudioEffects
 			}
 		}
 
-		private void NewPaint()
+		private void NewPaint(Graphics g)
 		{
 			this.SuspendLayout();
-			// Lines are drawn on top of what the Paint pass already drew. Calling Invalidate after
-			// a route change is what redraws them.
-			Graphics g = this.CreateGraphics();
+			// Lines are drawn in the Paint pass, on top of what it already drew. Calling Invalidate
+			// after a route change is what redraws them.
 			g.SmoothingMode = SmoothingMode.AntiAlias;
 			g.InterpolationMode = InterpolationMode.HighQualityBicubic;
 			g.CompositingQuality = CompositingQuality.HighQuality;
@@ -466,13 +465,12 @@ namespace AudioEffects
 					}
 				}
 			}
-			g.Dispose();
 			this.ResumeLayout();
 		}
 
 		private void FormNewYPJZ_Paint(object sender, PaintEventArgs e)
 		{
-			NewPaint();
+			NewPaint(e.Graphics);
 		}
 
 		private void userControl_Button_input1_Click(object sender, EventArgs e)
