@@ -260,7 +260,7 @@ namespace AudioEffects
         private void ShowLed()
         {
             int td = userControl_Choose1.Combobox_temp;
-            if (led[td])
+            if (td > 0 && led[td - 1])
             {
                 userControl_Button22.BackgroundImage = new Bitmap(Assembly.GetExecutingAssembly().
                 GetManifestResourceStream("AudioEffects.picture.灯亮.png"));
