@@ -72,7 +72,7 @@ namespace AudioEffects
                 {
                    
                     _value = val;
-                    userControl_Text11.Value = value;
+                    userControl_Text11.Value = val;
                     TextChanged1();
                 }
             }
