@@ -148,12 +148,12 @@ namespace AudioEffects
             }
             // Integer division happens before the float cast, so a height of 40 gives 13pt and a
             // height of 2 gives 0. label2 keeps this size even when Form 4 shrinks label1.
-            label1.Font = new Font("Arial", (float)(this.Height / 3));
+            label1.Font = new Font(string.IsNullOrEmpty(typeface) ? "Arial" : typeface, (float)(this.Height / 3));
             label2.Font = label1.Font;
             // For Form 4, a height of 40 gives label1 a 10pt font.
             if (form == 4)
             {
-                label1.Font = new Font("Arial", (float)(this.Height / 4));
+                label1.Font = new Font(string.IsNullOrEmpty(typeface) ? "Arial" : typeface, (float)(this.Height / 4));
             }
             string[] str1 = Text_B2.Split('\n');
             if (str1.Length > 1)
@@ -208,11 +208,11 @@ namespace AudioEffects
                 if (this.Width != this.Height) this.Width = this.Height;
 
             }
-            label1.Font = new Font("Arial", (float)(this.Height / 3));
+            label1.Font = new Font(string.IsNullOrEmpty(typeface) ? "Arial" : typeface, (float)(this.Height / 3));
             label2.Font = label1.Font;
             if (form == 4)
             {
-                label1.Font = new Font("Arial", (float)(this.Height / 4));
+                label1.Font = new Font(string.IsNullOrEmpty(typeface) ? "Arial" : typeface, (float)(this.Height / 4));
             }
             string[] str1 = Text_B2.Split('\n');
             if (str1.Length > 1)
@@ -399,11 +399,11 @@ namespace AudioEffects
                 if (this.Width != this.Height) this.Width = this.Height;
 
             }
-            label1.Font = new Font("Arial", (float)(this.Height / 3));
+            label1.Font = new Font(string.IsNullOrEmpty(typeface) ? "Arial" : typeface, (float)(this.Height / 3));
             label2.Font = label1.Font;
             if (form == 4)
             {
-                label1.Font = new Font("Arial", (float)(this.Height / 4));
+                label1.Font = new Font(string.IsNullOrEmpty(typeface) ? "Arial" : typeface, (float)(this.Height / 4));
             }
             string[] str1 = Text_B2.Split('\n');
             if (str1.Length > 1)
