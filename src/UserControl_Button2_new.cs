@@ -150,9 +150,9 @@ namespace AudioEffects
                 // second pass.
                 if (Width != Height) Width = Height;
             }
-            // This always uses Arial and ignores Typeface; Height/3 is integer division, e.g. 40
+            // Uses Typeface, or Arial when none is set; Height/3 is integer division, e.g. 40
             // gives 13.
-            label1.Font = new System.Drawing.Font("Arial", this.Height / 3);
+            label1.Font = new System.Drawing.Font(this.typeface == "" ? "Arial" : this.typeface, this.Height / 3);
         }
 
 
@@ -266,6 +266,7 @@ namespace AudioEffects
             this.label1.Text = "labelTx1";
             this.label1.MouseEnter += new System.EventHandler(this.label1_MouseEnter);
             this.label1.MouseLeave += new System.EventHandler(this.label1_MouseLeave);
+            this.label1.Click += new System.EventHandler(this.label1_Click);
             // 
             // UserControl_Button2_new
             // 
@@ -277,6 +278,7 @@ namespace AudioEffects
             this.SizeChanged += new System.EventHandler(this.UserControl_Button2_SizeChanged);
             this.MouseEnter += new System.EventHandler(this.UserControl_Button2_new_MouseEnter);
             this.MouseLeave += new System.EventHandler(this.UserControl_Button2_new_MouseLeave);
+            this.Click += new System.EventHandler(this.label1_Click);
             this.ResumeLayout(false);
 
         }
