@@ -94,9 +94,10 @@ namespace AudioEffects
             if (e.KeyChar == 13 && flag == false)
             {
                 string str = userRichTextBox1.alphaRichTextBox1.Text;
-                // Drops the last character before committing; the _Text setter also strips the
+                // Drops a trailing newline, if any, before committing; the _Text setter also strips the
                 // first newline.
-                str = str.Remove(str.Length - 1, 1);
+                if (str.EndsWith("\n"))
+                    str = str.Remove(str.Length - 1, 1);
                 _Text = str;
                 label1.Visible = false;
                 nLabel1.Visible = true;
