@@ -310,8 +310,8 @@ namespace AudioEffects
 
             {
 
-                // panel1 steps down and stops at 0; panel2 steps up and stops at 8, the last index
-                // of the default nine-entry list.
+                // panel1 steps down and stops at 0; panel2 steps up and stops at the last index
+                // of combobox_text.
                 if (combobox_temp > 0)
 
                 {
@@ -330,7 +330,7 @@ namespace AudioEffects
 
             {
 
-                if (combobox_temp < 8)
+                if (combobox_temp < combobox_text.Length - 1)
 
                 {
 
