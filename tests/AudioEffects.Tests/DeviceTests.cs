@@ -211,12 +211,14 @@ namespace AudioEffects.Tests
         }
 
         /// <summary>Scene recall (Entrust_get) against a device played by the test on its own socket:
-        /// it sleeps 3 s, then reads the 0x21 frames (one is enough: the last frame read is tested
-        /// again), then asks for the current scene (0x86, [19] = ff) and takes [18] of the reply if
-        /// something is already queued, else keeps the scene it asked for; that scene goes into the
-        /// parameter read that follows.</summary>
+        /// it sleeps 3 s, then reads the 0x21 frames that are queued (none is no hang), then asks for
+        /// the current scene (0x86, [19] = ff) and, if something is already queued, waits up to a
+        /// second for the reply and takes its [18], else keeps the scene it asked for (2); that scene
+        /// goes into the parameter read that follows.</summary>
         [Theory]
+        [InlineData(0, 2)]
         [InlineData(1, 2)]
+        [InlineData(2, 2)]
         [InlineData(2, 5)]
         public void Scene_recall_waits_for_the_0x21_frames_and_takes_the_scene_the_device_reports(int frames, int scene)
         {
@@ -250,7 +252,8 @@ namespace AudioEffects.Tests
                     Assert.Equal(new byte[] { 32, 0x86, 0xff }, new[] { f[0], f[16], f[19] });
                     if (frames == 2)
                     {
-                        dev.Send(F(32, 8, 1, 16, 0x86, 18, scene | 0xff << 8), 32, prog);
+                        if (scene != 2)
+                            dev.Send(F(32, 8, 1, 16, 0x86, 18, scene | 0xff << 8), 32, prog);
                         dev.Send(F(68, 32, 60), 68, prog);
                     }
                     f = dev.Receive(ref from);
