@@ -2,1136 +2,1135 @@ namespace AudioEffects
 {
     public partial class Form1 : member_variable
     {
-        #region Code généré par le Concepteur Windows Form
-
-        private void InitializeComponentPart2()
+        private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
-            this.userControl_Choose4.TabIndex = 609;
-            this.userControl_Choose4.Typeface = "";
-            this.userControl_Choose4.Visible = false;
-            this.userControl_Choose4.ComboboxChanged += new AudioEffects.UserControl_Choose.ComboboxChangedEventHandler(this.userControl_Choose4_ComboboxChanged);
-            this.userControl_Choose4.ComboboxChanged1 += new AudioEffects.UserControl_Choose.ComboboxChangedEventHandler1(this.userControl_Choose4_ComboboxChanged1);
-            // 
-            // control_trackBarzdzyfhsj
-            // 
-            this.control_trackBarzdzyfhsj.BackColor = System.Drawing.Color.Transparent;
-            this.control_trackBarzdzyfhsj.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("control_trackBarzdzyfhsj.BackgroundImage")));
-            this.control_trackBarzdzyfhsj.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.control_trackBarzdzyfhsj.Location = new System.Drawing.Point(1631, 130);
-            this.control_trackBarzdzyfhsj.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.control_trackBarzdzyfhsj.Max_Value = 1000;
-            this.control_trackBarzdzyfhsj.Min_Value = 1;
-            this.control_trackBarzdzyfhsj.Name = "control_trackBarzdzyfhsj";
-            this.control_trackBarzdzyfhsj.Size = new System.Drawing.Size(68, 416);
-            this.control_trackBarzdzyfhsj.TabIndex = 608;
-            this.control_trackBarzdzyfhsj.TT_flag = false;
-            this.control_trackBarzdzyfhsj.Value = 1;
-            this.control_trackBarzdzyfhsj.Vertical = true;
-            this.control_trackBarzdzyfhsj.TrackBar += new AudioEffects.Control_trackBar.TrackBarEventHandler(this.control_trackBarzdzyfhsj_TrackBar);
-            // 
-            // control_trackBarzdzyqdsj
-            // 
-            this.control_trackBarzdzyqdsj.BackColor = System.Drawing.Color.Transparent;
-            this.control_trackBarzdzyqdsj.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("control_trackBarzdzyqdsj.BackgroundImage")));
-            this.control_trackBarzdzyqdsj.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.control_trackBarzdzyqdsj.Location = new System.Drawing.Point(1479, 130);
-            this.control_trackBarzdzyqdsj.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.control_trackBarzdzyqdsj.Max_Value = 1000;
-            this.control_trackBarzdzyqdsj.Min_Value = 1;
-            this.control_trackBarzdzyqdsj.Name = "control_trackBarzdzyqdsj";
-            this.control_trackBarzdzyqdsj.Size = new System.Drawing.Size(68, 416);
-            this.control_trackBarzdzyqdsj.TabIndex = 608;
-            this.control_trackBarzdzyqdsj.TT_flag = false;
-            this.control_trackBarzdzyqdsj.Value = 1;
-            this.control_trackBarzdzyqdsj.Vertical = true;
-            this.control_trackBarzdzyqdsj.TrackBar += new AudioEffects.Control_trackBar.TrackBarEventHandler(this.control_trackBarzdzyqdsj_TrackBar);
-            // 
-            // control_trackBarzdzyfz
-            // 
-            this.control_trackBarzdzyfz.BackColor = System.Drawing.Color.Transparent;
-            this.control_trackBarzdzyfz.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("control_trackBarzdzyfz.BackgroundImage")));
-            this.control_trackBarzdzyfz.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.control_trackBarzdzyfz.Location = new System.Drawing.Point(1321, 130);
-            this.control_trackBarzdzyfz.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.control_trackBarzdzyfz.Max_Value = -200;
-            this.control_trackBarzdzyfz.Min_Value = -600;
-            this.control_trackBarzdzyfz.Name = "control_trackBarzdzyfz";
-            this.control_trackBarzdzyfz.Size = new System.Drawing.Size(68, 416);
-            this.control_trackBarzdzyfz.TabIndex = 608;
-            this.control_trackBarzdzyfz.TT_flag = false;
-            this.control_trackBarzdzyfz.Value = -200;
-            this.control_trackBarzdzyfz.Vertical = true;
-            this.control_trackBarzdzyfz.TrackBar += new AudioEffects.Control_trackBar.TrackBarEventHandler(this.control_trackBarzdzyfz_TrackBar);
-            // 
-            // control_trackBarzdzybl
-            // 
-            this.control_trackBarzdzybl.BackColor = System.Drawing.Color.Transparent;
-            this.control_trackBarzdzybl.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("control_trackBarzdzybl.BackgroundImage")));
-            this.control_trackBarzdzybl.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.control_trackBarzdzybl.Location = new System.Drawing.Point(1171, 130);
-            this.control_trackBarzdzybl.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.control_trackBarzdzybl.Max_Value = 200;
-            this.control_trackBarzdzybl.Min_Value = 9;
-            this.control_trackBarzdzybl.Name = "control_trackBarzdzybl";
-            this.control_trackBarzdzybl.Size = new System.Drawing.Size(68, 416);
-            this.control_trackBarzdzybl.TabIndex = 608;
-            this.control_trackBarzdzybl.TT_flag = false;
-            this.control_trackBarzdzybl.Value = 10;
-            this.control_trackBarzdzybl.Vertical = true;
-            this.control_trackBarzdzybl.TrackBar += new AudioEffects.Control_trackBar.TrackBarEventHandler(this.control_trackBarzdzybl_TrackBar);
-            // 
-            // control_trackBarzdzymbdp
-            // 
-            this.control_trackBarzdzymbdp.BackColor = System.Drawing.Color.Transparent;
-            this.control_trackBarzdzymbdp.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("control_trackBarzdzymbdp.BackgroundImage")));
-            this.control_trackBarzdzymbdp.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.control_trackBarzdzymbdp.Location = new System.Drawing.Point(1004, 130);
-            this.control_trackBarzdzymbdp.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.control_trackBarzdzymbdp.Max_Value = 0;
-            this.control_trackBarzdzymbdp.Min_Value = -480;
-            this.control_trackBarzdzymbdp.Name = "control_trackBarzdzymbdp";
-            this.control_trackBarzdzymbdp.Size = new System.Drawing.Size(68, 416);
-            this.control_trackBarzdzymbdp.TabIndex = 608;
-            this.control_trackBarzdzymbdp.TT_flag = false;
-            this.control_trackBarzdzymbdp.Vertical = true;
-            this.control_trackBarzdzymbdp.TrackBar += new AudioEffects.Control_trackBar.TrackBarEventHandler(this.control_trackBarzdzymbdp_TrackBar);
-            // 
-            // control_trackBarzdzysrdp
-            // 
-            this.control_trackBarzdzysrdp.BackColor = System.Drawing.Color.Transparent;
-            this.control_trackBarzdzysrdp.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("control_trackBarzdzysrdp.BackgroundImage")));
-            this.control_trackBarzdzysrdp.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.control_trackBarzdzysrdp.Location = new System.Drawing.Point(229, 110);
-            this.control_trackBarzdzysrdp.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.control_trackBarzdzysrdp.Max_Value = 120;
-            this.control_trackBarzdzysrdp.Min_Value = -720;
-            this.control_trackBarzdzysrdp.Name = "control_trackBarzdzysrdp";
-            this.control_trackBarzdzysrdp.Size = new System.Drawing.Size(68, 416);
-            this.control_trackBarzdzysrdp.TabIndex = 608;
-            this.control_trackBarzdzysrdp.TT_flag = true;
-            this.control_trackBarzdzysrdp.Vertical = true;
-            this.control_trackBarzdzysrdp.TrackBar += new AudioEffects.Control_trackBar.TrackBarEventHandler(this.control_trackBarzdzysrdp_TrackBar);
-            // 
-            // userControl_Buttonzdzyjy
-            // 
-            this.userControl_Buttonzdzyjy.BackColor = System.Drawing.Color.Transparent;
-            this.userControl_Buttonzdzyjy.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("userControl_Buttonzdzyjy.BackgroundImage")));
-            this.userControl_Buttonzdzyjy.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.userControl_Buttonzdzyjy.Color_B2 = System.Drawing.Color.Empty;
-            this.userControl_Buttonzdzyjy.Form = 0;
-            this.userControl_Buttonzdzyjy.Location = new System.Drawing.Point(231, 618);
-            this.userControl_Buttonzdzyjy.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.userControl_Buttonzdzyjy.Name = "userControl_Buttonzdzyjy";
-            this.userControl_Buttonzdzyjy.Size = new System.Drawing.Size(65, 42);
-            this.userControl_Buttonzdzyjy.TabIndex = 594;
-            this.userControl_Buttonzdzyjy.Text_B2 = "";
-            this.userControl_Buttonzdzyjy.Typebutton = 0;
-            this.userControl_Buttonzdzyjy.Typeface = "";
-            this.userControl_Buttonzdzyjy.Click += new System.EventHandler(this.control_buttonsryjy_1_Click);
-            // 
-            // userControl_Textzdzyhfsj
-            // 
-            this.userControl_Textzdzyhfsj._ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(190)))), ((int)(((byte)(215)))), ((int)(((byte)(39)))));
-            this.userControl_Textzdzyhfsj.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("userControl_Textzdzyhfsj.BackgroundImage")));
-            this.userControl_Textzdzyhfsj.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.userControl_Textzdzyhfsj.Location = new System.Drawing.Point(1624, 63);
-            this.userControl_Textzdzyhfsj.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.userControl_Textzdzyhfsj.Max = 1000;
-            this.userControl_Textzdzyhfsj.Min = 1;
-            this.userControl_Textzdzyhfsj.Name = "userControl_Textzdzyhfsj";
-            this.userControl_Textzdzyhfsj.Severalfold = 1;
-            this.userControl_Textzdzyhfsj.Size = new System.Drawing.Size(82, 42);
-            this.userControl_Textzdzyhfsj.TabIndex = 353;
-            this.userControl_Textzdzyhfsj.typeText = AudioEffects.UserControl_Text.TypeText.数值;
-            this.userControl_Textzdzyhfsj.Value = 1;
-            this.userControl_Textzdzyhfsj.TextChanged2 += new AudioEffects.UserControl_Text.TextChangedEventHandler(this.userControl_Textzdzyhfsj_TextChanged2);
-            // 
-            // userControl_Textzdzyqdsj
-            // 
-            this.userControl_Textzdzyqdsj._ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(190)))), ((int)(((byte)(215)))), ((int)(((byte)(39)))));
-            this.userControl_Textzdzyqdsj.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("userControl_Textzdzyqdsj.BackgroundImage")));
-            this.userControl_Textzdzyqdsj.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.userControl_Textzdzyqdsj.Location = new System.Drawing.Point(1472, 63);
-            this.userControl_Textzdzyqdsj.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.userControl_Textzdzyqdsj.Max = 1000;
-            this.userControl_Textzdzyqdsj.Min = 1;
-            this.userControl_Textzdzyqdsj.Name = "userControl_Textzdzyqdsj";
-            this.userControl_Textzdzyqdsj.Severalfold = 1;
-            this.userControl_Textzdzyqdsj.Size = new System.Drawing.Size(82, 42);
-            this.userControl_Textzdzyqdsj.TabIndex = 352;
-            this.userControl_Textzdzyqdsj.typeText = AudioEffects.UserControl_Text.TypeText.数值;
-            this.userControl_Textzdzyqdsj.Value = 1;
-            this.userControl_Textzdzyqdsj.TextChanged2 += new AudioEffects.UserControl_Text.TextChangedEventHandler(this.userControl_Textzdzyqdsj_TextChanged2);
-            // 
-            // userControl_Textzdzybl
-            // 
-            this.userControl_Textzdzybl._ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(190)))), ((int)(((byte)(215)))), ((int)(((byte)(39)))));
-            this.userControl_Textzdzybl.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("userControl_Textzdzybl.BackgroundImage")));
-            this.userControl_Textzdzybl.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.userControl_Textzdzybl.Location = new System.Drawing.Point(1164, 63);
-            this.userControl_Textzdzybl.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.userControl_Textzdzybl.Max = 200;
-            this.userControl_Textzdzybl.Min = 10;
-            this.userControl_Textzdzybl.Name = "userControl_Textzdzybl";
-            this.userControl_Textzdzybl.Severalfold = 10;
-            this.userControl_Textzdzybl.Size = new System.Drawing.Size(82, 42);
-            this.userControl_Textzdzybl.TabIndex = 351;
-            this.userControl_Textzdzybl.typeText = AudioEffects.UserControl_Text.TypeText.数值;
-            this.userControl_Textzdzybl.Value = 10;
-            this.userControl_Textzdzybl.TextChanged2 += new AudioEffects.UserControl_Text.TextChangedEventHandler(this.userControl_Textzdzybl_TextChanged2);
-            // 
-            // userControl_Textzdzymbdp
-            // 
-            this.userControl_Textzdzymbdp._ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(190)))), ((int)(((byte)(215)))), ((int)(((byte)(39)))));
-            this.userControl_Textzdzymbdp.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("userControl_Textzdzymbdp.BackgroundImage")));
-            this.userControl_Textzdzymbdp.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.userControl_Textzdzymbdp.Location = new System.Drawing.Point(998, 63);
-            this.userControl_Textzdzymbdp.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.userControl_Textzdzymbdp.Max = 0;
-            this.userControl_Textzdzymbdp.Min = -480;
-            this.userControl_Textzdzymbdp.Name = "userControl_Textzdzymbdp";
-            this.userControl_Textzdzymbdp.Severalfold = 10;
-            this.userControl_Textzdzymbdp.Size = new System.Drawing.Size(82, 42);
-            this.userControl_Textzdzymbdp.TabIndex = 350;
-            this.userControl_Textzdzymbdp.typeText = AudioEffects.UserControl_Text.TypeText.数值;
-            this.userControl_Textzdzymbdp.TextChanged2 += new AudioEffects.UserControl_Text.TextChangedEventHandler(this.userControl_Textzdzymbdp_TextChanged2);
-            // 
-            // userControl_Textzdzysrdp
-            // 
-            this.userControl_Textzdzysrdp._ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(190)))), ((int)(((byte)(215)))), ((int)(((byte)(39)))));
-            this.userControl_Textzdzysrdp.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("userControl_Textzdzysrdp.BackgroundImage")));
-            this.userControl_Textzdzysrdp.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.userControl_Textzdzysrdp.Location = new System.Drawing.Point(222, 44);
-            this.userControl_Textzdzysrdp.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.userControl_Textzdzysrdp.Max = 120;
-            this.userControl_Textzdzysrdp.Min = -720;
-            this.userControl_Textzdzysrdp.Name = "userControl_Textzdzysrdp";
-            this.userControl_Textzdzysrdp.Severalfold = 10;
-            this.userControl_Textzdzysrdp.Size = new System.Drawing.Size(82, 42);
-            this.userControl_Textzdzysrdp.TabIndex = 349;
-            this.userControl_Textzdzysrdp.typeText = AudioEffects.UserControl_Text.TypeText.数值;
-            this.userControl_Textzdzysrdp.TextChanged2 += new AudioEffects.UserControl_Text.TextChangedEventHandler(this.userControl_Textzdzysrdp_TextChanged2);
-            // 
-            // userControl_Textzdzyfz
-            // 
-            this.userControl_Textzdzyfz._ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(190)))), ((int)(((byte)(215)))), ((int)(((byte)(39)))));
-            this.userControl_Textzdzyfz.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("userControl_Textzdzyfz.BackgroundImage")));
-            this.userControl_Textzdzyfz.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.userControl_Textzdzyfz.Location = new System.Drawing.Point(1314, 63);
-            this.userControl_Textzdzyfz.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.userControl_Textzdzyfz.Max = -200;
-            this.userControl_Textzdzyfz.Min = -600;
-            this.userControl_Textzdzyfz.Name = "userControl_Textzdzyfz";
-            this.userControl_Textzdzyfz.Severalfold = 10;
-            this.userControl_Textzdzyfz.Size = new System.Drawing.Size(82, 42);
-            this.userControl_Textzdzyfz.TabIndex = 349;
-            this.userControl_Textzdzyfz.typeText = AudioEffects.UserControl_Text.TypeText.数值;
-            this.userControl_Textzdzyfz.Value = -200;
-            this.userControl_Textzdzyfz.TextChanged2 += new AudioEffects.UserControl_Text.TextChangedEventHandler(this.userControl_Textzdzyfz_TextChanged2);
-            // 
-            // control_buttonzdztzt
-            // 
-            this.control_buttonzdztzt.BackColor = System.Drawing.Color.Transparent;
-            this.control_buttonzdztzt.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("control_buttonzdztzt.BackgroundImage")));
-            this.control_buttonzdztzt.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.control_buttonzdztzt.FlatAppearance.BorderSize = 0;
-            this.control_buttonzdztzt.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.control_buttonzdztzt.Font = new System.Drawing.Font("Arial", 17F);
-            this.control_buttonzdztzt.ForeColor = System.Drawing.Color.DimGray;
-            this.control_buttonzdztzt.Location = new System.Drawing.Point(410, 114);
-            this.control_buttonzdztzt.Margin = new System.Windows.Forms.Padding(5);
-            this.control_buttonzdztzt.Name = "control_buttonzdztzt";
-            this.control_buttonzdztzt.Size = new System.Drawing.Size(175, 52);
-            this.control_buttonzdztzt.TabIndex = 337;
-            this.control_buttonzdztzt.Text = "直通";
-            this.control_buttonzdztzt.UseVisualStyleBackColor = true;
-            this.control_buttonzdztzt.Click += new System.EventHandler(this.control_buttonzdztzt_Click);
-            // 
-            // label148
-            // 
-            this.label148.BackColor = System.Drawing.Color.Transparent;
-            this.label148.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label148.ForeColor = System.Drawing.Color.Gray;
-            this.label148.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label148.Location = new System.Drawing.Point(934, 567);
-            this.label148.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label148.Name = "label148";
-            this.label148.Size = new System.Drawing.Size(206, 70);
-            this.label148.TabIndex = 331;
-            this.label148.Text = "目标电平(dB)";
-            this.label148.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // label30
-            // 
-            this.label30.BackColor = System.Drawing.Color.Transparent;
-            this.label30.Font = new System.Drawing.Font("宋体", 10F);
-            this.label30.ForeColor = System.Drawing.Color.Gray;
-            this.label30.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label30.Location = new System.Drawing.Point(1050, 518);
-            this.label30.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label30.Name = "label30";
-            this.label30.Size = new System.Drawing.Size(110, 49);
-            this.label30.TabIndex = 329;
-            this.label30.Text = "1";
-            this.label30.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label80
-            // 
-            this.label80.BackColor = System.Drawing.Color.Transparent;
-            this.label80.Font = new System.Drawing.Font("宋体", 10F);
-            this.label80.ForeColor = System.Drawing.Color.Gray;
-            this.label80.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label80.Location = new System.Drawing.Point(114, 499);
-            this.label80.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label80.Name = "label80";
-            this.label80.Size = new System.Drawing.Size(102, 49);
-            this.label80.TabIndex = 329;
-            this.label80.Text = "-72";
-            this.label80.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label28
-            // 
-            this.label28.BackColor = System.Drawing.Color.Transparent;
-            this.label28.Font = new System.Drawing.Font("宋体", 10F);
-            this.label28.ForeColor = System.Drawing.Color.Gray;
-            this.label28.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label28.Location = new System.Drawing.Point(882, 518);
-            this.label28.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label28.Name = "label28";
-            this.label28.Size = new System.Drawing.Size(110, 49);
-            this.label28.TabIndex = 329;
-            this.label28.Text = "-48";
-            this.label28.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label43
-            // 
-            this.label43.BackColor = System.Drawing.Color.Transparent;
-            this.label43.Font = new System.Drawing.Font("宋体", 10F);
-            this.label43.ForeColor = System.Drawing.Color.Gray;
-            this.label43.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label43.Location = new System.Drawing.Point(1521, 145);
-            this.label43.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label43.Name = "label43";
-            this.label43.Size = new System.Drawing.Size(110, 49);
-            this.label43.TabIndex = 329;
-            this.label43.Text = "1k";
-            this.label43.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label40
-            // 
-            this.label40.BackColor = System.Drawing.Color.Transparent;
-            this.label40.Font = new System.Drawing.Font("宋体", 10F);
-            this.label40.ForeColor = System.Drawing.Color.Gray;
-            this.label40.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label40.Location = new System.Drawing.Point(1367, 145);
-            this.label40.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label40.Name = "label40";
-            this.label40.Size = new System.Drawing.Size(110, 49);
-            this.label40.TabIndex = 329;
-            this.label40.Text = "1k";
-            this.label40.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label38
-            // 
-            this.label38.BackColor = System.Drawing.Color.Transparent;
-            this.label38.Font = new System.Drawing.Font("宋体", 10F);
-            this.label38.ForeColor = System.Drawing.Color.Gray;
-            this.label38.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label38.Location = new System.Drawing.Point(1209, 145);
-            this.label38.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label38.Name = "label38";
-            this.label38.Size = new System.Drawing.Size(110, 49);
-            this.label38.TabIndex = 329;
-            this.label38.Text = "-20";
-            this.label38.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label42
-            // 
-            this.label42.BackColor = System.Drawing.Color.Transparent;
-            this.label42.Font = new System.Drawing.Font("宋体", 10F);
-            this.label42.ForeColor = System.Drawing.Color.Gray;
-            this.label42.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label42.Location = new System.Drawing.Point(1521, 518);
-            this.label42.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label42.Name = "label42";
-            this.label42.Size = new System.Drawing.Size(110, 49);
-            this.label42.TabIndex = 329;
-            this.label42.Text = "1";
-            this.label42.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label39
-            // 
-            this.label39.BackColor = System.Drawing.Color.Transparent;
-            this.label39.Font = new System.Drawing.Font("宋体", 10F);
-            this.label39.ForeColor = System.Drawing.Color.Gray;
-            this.label39.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label39.Location = new System.Drawing.Point(1367, 518);
-            this.label39.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label39.Name = "label39";
-            this.label39.Size = new System.Drawing.Size(110, 49);
-            this.label39.TabIndex = 329;
-            this.label39.Text = "1";
-            this.label39.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label36
-            // 
-            this.label36.BackColor = System.Drawing.Color.Transparent;
-            this.label36.Font = new System.Drawing.Font("宋体", 10F);
-            this.label36.ForeColor = System.Drawing.Color.Gray;
-            this.label36.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label36.Location = new System.Drawing.Point(1209, 518);
-            this.label36.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label36.Name = "label36";
-            this.label36.Size = new System.Drawing.Size(110, 49);
-            this.label36.TabIndex = 329;
-            this.label36.Text = "-60";
-            this.label36.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label29
-            // 
-            this.label29.BackColor = System.Drawing.Color.Transparent;
-            this.label29.Font = new System.Drawing.Font("宋体", 10F);
-            this.label29.ForeColor = System.Drawing.Color.Gray;
-            this.label29.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label29.Location = new System.Drawing.Point(1050, 145);
-            this.label29.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label29.Name = "label29";
-            this.label29.Size = new System.Drawing.Size(110, 49);
-            this.label29.TabIndex = 329;
-            this.label29.Text = "20";
-            this.label29.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label79
-            // 
-            this.label79.BackColor = System.Drawing.Color.Transparent;
-            this.label79.Font = new System.Drawing.Font("宋体", 10F);
-            this.label79.ForeColor = System.Drawing.Color.Gray;
-            this.label79.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label79.Location = new System.Drawing.Point(114, 119);
-            this.label79.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label79.Name = "label79";
-            this.label79.Size = new System.Drawing.Size(102, 49);
-            this.label79.TabIndex = 329;
-            this.label79.Text = "+12";
-            this.label79.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label27
-            // 
-            this.label27.BackColor = System.Drawing.Color.Transparent;
-            this.label27.Font = new System.Drawing.Font("宋体", 10F);
-            this.label27.ForeColor = System.Drawing.Color.Gray;
-            this.label27.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label27.Location = new System.Drawing.Point(882, 145);
-            this.label27.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label27.Name = "label27";
-            this.label27.Size = new System.Drawing.Size(110, 49);
-            this.label27.TabIndex = 329;
-            this.label27.Text = "0";
-            this.label27.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label144
-            // 
-            this.label144.BackColor = System.Drawing.Color.Transparent;
-            this.label144.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label144.ForeColor = System.Drawing.Color.Gray;
-            this.label144.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label144.Location = new System.Drawing.Point(1150, 567);
-            this.label144.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label144.Name = "label144";
-            this.label144.Size = new System.Drawing.Size(110, 49);
-            this.label144.TabIndex = 329;
-            this.label144.Text = "比率";
-            this.label144.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // label145
-            // 
-            this.label145.BackColor = System.Drawing.Color.Transparent;
-            this.label145.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label145.ForeColor = System.Drawing.Color.Gray;
-            this.label145.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label145.Location = new System.Drawing.Point(1458, 567);
-            this.label145.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label145.Name = "label145";
-            this.label145.Size = new System.Drawing.Size(110, 70);
-            this.label145.TabIndex = 328;
-            this.label145.Text = "启动时间(ms)";
-            this.label145.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // label146
-            // 
-            this.label146.BackColor = System.Drawing.Color.Transparent;
-            this.label146.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label146.ForeColor = System.Drawing.Color.Gray;
-            this.label146.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label146.Location = new System.Drawing.Point(1610, 567);
-            this.label146.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label146.Name = "label146";
-            this.label146.Size = new System.Drawing.Size(110, 70);
-            this.label146.TabIndex = 327;
-            this.label146.Text = "恢复时间(ms)";
-            this.label146.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // label19
-            // 
-            this.label19.BackColor = System.Drawing.Color.Transparent;
-            this.label19.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label19.ForeColor = System.Drawing.Color.Gray;
-            this.label19.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label19.Location = new System.Drawing.Point(192, 548);
-            this.label19.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label19.Name = "label19";
-            this.label19.Size = new System.Drawing.Size(140, 70);
-            this.label19.TabIndex = 326;
-            this.label19.Text = "输入电平";
-            this.label19.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // label147
-            // 
-            this.label147.BackColor = System.Drawing.Color.Transparent;
-            this.label147.Font = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.label147.ForeColor = System.Drawing.Color.Gray;
-            this.label147.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.label147.Location = new System.Drawing.Point(1290, 567);
-            this.label147.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label147.Name = "label147";
-            this.label147.Size = new System.Drawing.Size(130, 77);
-            this.label147.TabIndex = 326;
-            this.label147.Text = "阀值(dB)";
-            this.label147.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-            // 
-            // panelnewhyqsz
-            // 
-            this.panelnewhyqsz.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("panelnewhyqsz.BackgroundImage")));
-            this.panelnewhyqsz.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.panelnewhyqsz.Controls.Add(this.control_button9);
-            this.panelnewhyqsz.Controls.Add(this.HyqCH7);
-            this.panelnewhyqsz.Controls.Add(this.HyqCH6);
-            this.panelnewhyqsz.Controls.Add(this.HyqCH5);
-            this.panelnewhyqsz.Controls.Add(this.HyqCH4);
-            this.panelnewhyqsz.Controls.Add(this.HyqCH3);
-            this.panelnewhyqsz.Controls.Add(this.HyqCH8);
-            this.panelnewhyqsz.Controls.Add(this.HyqCH2);
-            this.panelnewhyqsz.Controls.Add(this.HyqCH1);
-            this.panelnewhyqsz.Controls.Add(this.hyqkg8);
-            this.panelnewhyqsz.Controls.Add(this.hyqkg7);
-            this.panelnewhyqsz.Controls.Add(this.hyqkg4);
-            this.panelnewhyqsz.Controls.Add(this.hyqkg6);
-            this.panelnewhyqsz.Controls.Add(this.hyqkg3);
-            this.panelnewhyqsz.Controls.Add(this.hyqkg5);
-            this.panelnewhyqsz.Controls.Add(this.hyqkg2);
-            this.panelnewhyqsz.Controls.Add(this.hyqkg1);
-            this.panelnewhyqsz.Controls.Add(this.HYQ8);
-            this.panelnewhyqsz.Controls.Add(this.HYQ7);
-            this.panelnewhyqsz.Controls.Add(this.HYQ4);
-            this.panelnewhyqsz.Controls.Add(this.HYQ6);
-            this.panelnewhyqsz.Controls.Add(this.HYQ3);
-            this.panelnewhyqsz.Controls.Add(this.HYQ5);
-            this.panelnewhyqsz.Controls.Add(this.HYQ2);
-            this.panelnewhyqsz.Controls.Add(this.HYQ1);
-            this.panelnewhyqsz.Controls.Add(this.label166);
-            this.panelnewhyqsz.Controls.Add(this.label85);
-            this.panelnewhyqsz.Controls.Add(this.label84);
-            this.panelnewhyqsz.Controls.Add(this.label82);
-            this.panelnewhyqsz.Controls.Add(this.label83);
-            this.panelnewhyqsz.Controls.Add(this.label81);
-            this.panelnewhyqsz.Controls.Add(this.control_button7);
-            this.panelnewhyqsz.Controls.Add(this.userControlzdhyqxl);
-            this.panelnewhyqsz.Controls.Add(this.userControlzdhyqxysj);
-            this.panelnewhyqsz.Controls.Add(this.label31);
-            this.panelnewhyqsz.Controls.Add(this.label32);
-            this.panelnewhyqsz.Controls.Add(this.label33);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Textzdhyqzy_1);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Textzdhyq1_8);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Textzdhyq1_7);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Textzdhyq1_5);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Textzdhyq1_6);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Textzdhyq1_4);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Textzdhyq1_3);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Textzdhyq1_2);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Textzdhyq1_1);
-            this.panelnewhyqsz.Controls.Add(this.control_trackBarzdhyqzyZ_1);
-            this.panelnewhyqsz.Controls.Add(this.control_trackBarzdhyqsrzy1_8);
-            this.panelnewhyqsz.Controls.Add(this.control_trackBarzdhyqsrzy1_7);
-            this.panelnewhyqsz.Controls.Add(this.control_trackBarzdhyqsrzy1_6);
-            this.panelnewhyqsz.Controls.Add(this.control_trackBarzdhyqsrzy1_5);
-            this.panelnewhyqsz.Controls.Add(this.control_trackBarzdhyqsrzy1_4);
-            this.panelnewhyqsz.Controls.Add(this.control_trackBarzdhyqsrzy1_3);
-            this.panelnewhyqsz.Controls.Add(this.control_trackBarzdhyqsrzy1_2);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Buttonzdhyq1_8);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Buttonzdhyq1_7);
-            this.panelnewhyqsz.Controls.Add(this.control_trackBarzdhyqsrzy1_1);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Buttonzdhyq1_6);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Buttonzdhyq1_1);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Buttonzdhyq1_5);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Buttonzdhyq1_2);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Buttonzdhyq1_4);
-            this.panelnewhyqsz.Controls.Add(this.userControl_Buttonzdhyq1_3);
-            this.panelnewhyqsz.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
-            this.panelnewhyqsz.Location = new System.Drawing.Point(0, 623);
-            this.panelnewhyqsz.Margin = new System.Windows.Forms.Padding(5);
-            this.panelnewhyqsz.Name = "panelnewhyqsz";
-            this.panelnewhyqsz.Size = new System.Drawing.Size(1802, 782);
-            this.panelnewhyqsz.TabIndex = 614;
-            this.panelnewhyqsz.Click += new System.EventHandler(this.panelZm2_Click);
-            this.panelnewhyqsz.Paint += new System.Windows.Forms.PaintEventHandler(this.panelnewhyqsz_Paint);
-            // 
-            // control_button9
-            // 
-            this.control_button9.BackColor = System.Drawing.Color.Transparent;
-            this.control_button9.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("control_button9.BackgroundImage")));
-            this.control_button9.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.control_button9.FlatAppearance.BorderSize = 0;
-            this.control_button9.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.control_button9.Font = new System.Drawing.Font("Arial", 15F);
-            this.control_button9.ForeColor = System.Drawing.Color.DimGray;
-            this.control_button9.Location = new System.Drawing.Point(58, 646);
-            this.control_button9.Margin = new System.Windows.Forms.Padding(5);
-            this.control_button9.Name = "control_button9";
-            this.control_button9.Size = new System.Drawing.Size(210, 47);
-            this.control_button9.TabIndex = 611;
-            this.control_button9.Text = "PRIORITY OFF";
-            this.control_button9.UseVisualStyleBackColor = true;
-            this.control_button9.MouseDown += new System.Windows.Forms.MouseEventHandler(this.control_button9_MouseDown);
-            this.control_button9.MouseUp += new System.Windows.Forms.MouseEventHandler(this.control_button9_MouseUp);
-            // 
-            // HyqCH7
-            // 
-            this.HyqCH7._Forecolor = System.Drawing.Color.Gray;
-            this.HyqCH7._Text = null;
-            this.HyqCH7.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HyqCH7.BackgroundImage")));
-            this.HyqCH7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HyqCH7.Controls.Add(this.object_5a21a4a8_b9c3_409b_8ce3_7f63ea764a44);
-            this.HyqCH7.Fontsize = 0;
-            this.HyqCH7.ForeColor = System.Drawing.Color.Gray;
-            this.HyqCH7.Location = new System.Drawing.Point(586, 89);
-            this.HyqCH7.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HyqCH7.Name = "HyqCH7";
-            this.HyqCH7.Size = new System.Drawing.Size(84, 70);
-            this.HyqCH7.TabIndex = 610;
-            this.HyqCH7.Type = 0;
-            // 
-            // object_5a21a4a8_b9c3_409b_8ce3_7f63ea764a44
-            // 
-            this.object_5a21a4a8_b9c3_409b_8ce3_7f63ea764a44.BackColor = System.Drawing.Color.Transparent;
-            this.object_5a21a4a8_b9c3_409b_8ce3_7f63ea764a44.Font = new System.Drawing.Font("Arial", 11F);
-            this.object_5a21a4a8_b9c3_409b_8ce3_7f63ea764a44.ForeColor = System.Drawing.Color.Gray;
-            this.object_5a21a4a8_b9c3_409b_8ce3_7f63ea764a44.LineDistance = 0;
-            this.object_5a21a4a8_b9c3_409b_8ce3_7f63ea764a44.Location = new System.Drawing.Point(23, 6);
-            this.object_5a21a4a8_b9c3_409b_8ce3_7f63ea764a44.Name = "object_5a21a4a8_b9c3_409b_8ce3_7f63ea764a44";
-            this.object_5a21a4a8_b9c3_409b_8ce3_7f63ea764a44.Size = new System.Drawing.Size(1, 0);
-            this.object_5a21a4a8_b9c3_409b_8ce3_7f63ea764a44.TabIndex = 3;
-            // 
-            // HyqCH6
-            // 
-            this.HyqCH6._Forecolor = System.Drawing.Color.Gray;
-            this.HyqCH6._Text = null;
-            this.HyqCH6.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HyqCH6.BackgroundImage")));
-            this.HyqCH6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HyqCH6.Controls.Add(this.object_604dbcba_dd7f_4b9c_8b84_a5ea76ca61e5);
-            this.HyqCH6.Fontsize = 0;
-            this.HyqCH6.ForeColor = System.Drawing.Color.Gray;
-            this.HyqCH6.Location = new System.Drawing.Point(499, 89);
-            this.HyqCH6.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HyqCH6.Name = "HyqCH6";
-            this.HyqCH6.Size = new System.Drawing.Size(84, 70);
-            this.HyqCH6.TabIndex = 609;
-            this.HyqCH6.Type = 0;
-            this.HyqCH6.Load += new System.EventHandler(this.userControl_CH5_Load);
-            // 
-            // object_604dbcba_dd7f_4b9c_8b84_a5ea76ca61e5
-            // 
-            this.object_604dbcba_dd7f_4b9c_8b84_a5ea76ca61e5.BackColor = System.Drawing.Color.Transparent;
-            this.object_604dbcba_dd7f_4b9c_8b84_a5ea76ca61e5.Font = new System.Drawing.Font("Arial", 11F);
-            this.object_604dbcba_dd7f_4b9c_8b84_a5ea76ca61e5.ForeColor = System.Drawing.Color.Gray;
-            this.object_604dbcba_dd7f_4b9c_8b84_a5ea76ca61e5.LineDistance = 0;
-            this.object_604dbcba_dd7f_4b9c_8b84_a5ea76ca61e5.Location = new System.Drawing.Point(23, 6);
-            this.object_604dbcba_dd7f_4b9c_8b84_a5ea76ca61e5.Name = "object_604dbcba_dd7f_4b9c_8b84_a5ea76ca61e5";
-            this.object_604dbcba_dd7f_4b9c_8b84_a5ea76ca61e5.Size = new System.Drawing.Size(1, 0);
-            this.object_604dbcba_dd7f_4b9c_8b84_a5ea76ca61e5.TabIndex = 3;
-            // 
-            // HyqCH5
-            // 
-            this.HyqCH5._Forecolor = System.Drawing.Color.Gray;
-            this.HyqCH5._Text = null;
-            this.HyqCH5.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HyqCH5.BackgroundImage")));
-            this.HyqCH5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HyqCH5.Controls.Add(this.object_32d5cd1b_0399_4f83_aa99_2f929071b4e2);
-            this.HyqCH5.Fontsize = 0;
-            this.HyqCH5.ForeColor = System.Drawing.Color.Gray;
-            this.HyqCH5.Location = new System.Drawing.Point(411, 89);
-            this.HyqCH5.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HyqCH5.Name = "HyqCH5";
-            this.HyqCH5.Size = new System.Drawing.Size(84, 70);
-            this.HyqCH5.TabIndex = 608;
-            this.HyqCH5.Type = 0;
-            // 
-            // object_32d5cd1b_0399_4f83_aa99_2f929071b4e2
-            // 
-            this.object_32d5cd1b_0399_4f83_aa99_2f929071b4e2.BackColor = System.Drawing.Color.Transparent;
-            this.object_32d5cd1b_0399_4f83_aa99_2f929071b4e2.Font = new System.Drawing.Font("Arial", 11F);
-            this.object_32d5cd1b_0399_4f83_aa99_2f929071b4e2.ForeColor = System.Drawing.Color.Gray;
-            this.object_32d5cd1b_0399_4f83_aa99_2f929071b4e2.LineDistance = 0;
-            this.object_32d5cd1b_0399_4f83_aa99_2f929071b4e2.Location = new System.Drawing.Point(23, 6);
-            this.object_32d5cd1b_0399_4f83_aa99_2f929071b4e2.Name = "object_32d5cd1b_0399_4f83_aa99_2f929071b4e2";
-            this.object_32d5cd1b_0399_4f83_aa99_2f929071b4e2.Size = new System.Drawing.Size(1, 0);
-            this.object_32d5cd1b_0399_4f83_aa99_2f929071b4e2.TabIndex = 3;
-            // 
-            // HyqCH4
-            // 
-            this.HyqCH4._Forecolor = System.Drawing.Color.Gray;
-            this.HyqCH4._Text = null;
-            this.HyqCH4.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HyqCH4.BackgroundImage")));
-            this.HyqCH4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HyqCH4.Controls.Add(this.object_fa2556ef_5e40_4cbe_b2ff_9ac81b669278);
-            this.HyqCH4.Fontsize = 0;
-            this.HyqCH4.ForeColor = System.Drawing.Color.Gray;
-            this.HyqCH4.Location = new System.Drawing.Point(324, 89);
-            this.HyqCH4.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HyqCH4.Name = "HyqCH4";
-            this.HyqCH4.Size = new System.Drawing.Size(84, 70);
-            this.HyqCH4.TabIndex = 607;
-            this.HyqCH4.Type = 0;
-            // 
-            // object_fa2556ef_5e40_4cbe_b2ff_9ac81b669278
-            // 
-            this.object_fa2556ef_5e40_4cbe_b2ff_9ac81b669278.BackColor = System.Drawing.Color.Transparent;
-            this.object_fa2556ef_5e40_4cbe_b2ff_9ac81b669278.Font = new System.Drawing.Font("Arial", 11F);
-            this.object_fa2556ef_5e40_4cbe_b2ff_9ac81b669278.ForeColor = System.Drawing.Color.Gray;
-            this.object_fa2556ef_5e40_4cbe_b2ff_9ac81b669278.LineDistance = 0;
-            this.object_fa2556ef_5e40_4cbe_b2ff_9ac81b669278.Location = new System.Drawing.Point(23, 6);
-            this.object_fa2556ef_5e40_4cbe_b2ff_9ac81b669278.Name = "object_fa2556ef_5e40_4cbe_b2ff_9ac81b669278";
-            this.object_fa2556ef_5e40_4cbe_b2ff_9ac81b669278.Size = new System.Drawing.Size(1, 0);
-            this.object_fa2556ef_5e40_4cbe_b2ff_9ac81b669278.TabIndex = 3;
-            // 
-            // HyqCH3
-            // 
-            this.HyqCH3._Forecolor = System.Drawing.Color.Gray;
-            this.HyqCH3._Text = null;
-            this.HyqCH3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HyqCH3.BackgroundImage")));
-            this.HyqCH3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HyqCH3.Controls.Add(this.object_53efb24b_55f5_48fc_be68_f9e675234c24);
-            this.HyqCH3.Fontsize = 0;
-            this.HyqCH3.ForeColor = System.Drawing.Color.Gray;
-            this.HyqCH3.Location = new System.Drawing.Point(236, 89);
-            this.HyqCH3.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HyqCH3.Name = "HyqCH3";
-            this.HyqCH3.Size = new System.Drawing.Size(84, 70);
-            this.HyqCH3.TabIndex = 606;
-            this.HyqCH3.Type = 0;
-            // 
-            // object_53efb24b_55f5_48fc_be68_f9e675234c24
-            // 
-            this.object_53efb24b_55f5_48fc_be68_f9e675234c24.BackColor = System.Drawing.Color.Transparent;
-            this.object_53efb24b_55f5_48fc_be68_f9e675234c24.Font = new System.Drawing.Font("Arial", 11F);
-            this.object_53efb24b_55f5_48fc_be68_f9e675234c24.ForeColor = System.Drawing.Color.Gray;
-            this.object_53efb24b_55f5_48fc_be68_f9e675234c24.LineDistance = 0;
-            this.object_53efb24b_55f5_48fc_be68_f9e675234c24.Location = new System.Drawing.Point(23, 6);
-            this.object_53efb24b_55f5_48fc_be68_f9e675234c24.Name = "object_53efb24b_55f5_48fc_be68_f9e675234c24";
-            this.object_53efb24b_55f5_48fc_be68_f9e675234c24.Size = new System.Drawing.Size(1, 0);
-            this.object_53efb24b_55f5_48fc_be68_f9e675234c24.TabIndex = 3;
-            // 
-            // HyqCH8
-            // 
-            this.HyqCH8._Forecolor = System.Drawing.Color.Gray;
-            this.HyqCH8._Text = null;
-            this.HyqCH8.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HyqCH8.BackgroundImage")));
-            this.HyqCH8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HyqCH8.Controls.Add(this.object_ba51566f_b589_457b_aaae_faf752dc008a);
-            this.HyqCH8.Fontsize = 0;
-            this.HyqCH8.ForeColor = System.Drawing.Color.Gray;
-            this.HyqCH8.Location = new System.Drawing.Point(670, 89);
-            this.HyqCH8.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HyqCH8.Name = "HyqCH8";
-            this.HyqCH8.Size = new System.Drawing.Size(84, 70);
-            this.HyqCH8.TabIndex = 605;
-            this.HyqCH8.Type = 0;
-            // 
-            // object_ba51566f_b589_457b_aaae_faf752dc008a
-            // 
-            this.object_ba51566f_b589_457b_aaae_faf752dc008a.BackColor = System.Drawing.Color.Transparent;
-            this.object_ba51566f_b589_457b_aaae_faf752dc008a.Font = new System.Drawing.Font("Arial", 11F);
-            this.object_ba51566f_b589_457b_aaae_faf752dc008a.ForeColor = System.Drawing.Color.Gray;
-            this.object_ba51566f_b589_457b_aaae_faf752dc008a.LineDistance = 0;
-            this.object_ba51566f_b589_457b_aaae_faf752dc008a.Location = new System.Drawing.Point(23, 6);
-            this.object_ba51566f_b589_457b_aaae_faf752dc008a.Name = "object_ba51566f_b589_457b_aaae_faf752dc008a";
-            this.object_ba51566f_b589_457b_aaae_faf752dc008a.Size = new System.Drawing.Size(1, 0);
-            this.object_ba51566f_b589_457b_aaae_faf752dc008a.TabIndex = 3;
-            // 
-            // HyqCH2
-            // 
-            this.HyqCH2._Forecolor = System.Drawing.Color.Gray;
-            this.HyqCH2._Text = null;
-            this.HyqCH2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HyqCH2.BackgroundImage")));
-            this.HyqCH2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HyqCH2.Controls.Add(this.object_4ea4c262_e355_473c_b206_694d82d6f61c);
-            this.HyqCH2.Fontsize = 0;
-            this.HyqCH2.ForeColor = System.Drawing.Color.Gray;
-            this.HyqCH2.Location = new System.Drawing.Point(149, 89);
-            this.HyqCH2.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HyqCH2.Name = "HyqCH2";
-            this.HyqCH2.Size = new System.Drawing.Size(84, 70);
-            this.HyqCH2.TabIndex = 604;
-            this.HyqCH2.Type = 0;
-            // 
-            // object_4ea4c262_e355_473c_b206_694d82d6f61c
-            // 
-            this.object_4ea4c262_e355_473c_b206_694d82d6f61c.BackColor = System.Drawing.Color.Transparent;
-            this.object_4ea4c262_e355_473c_b206_694d82d6f61c.Font = new System.Drawing.Font("Arial", 11F);
-            this.object_4ea4c262_e355_473c_b206_694d82d6f61c.ForeColor = System.Drawing.Color.Gray;
-            this.object_4ea4c262_e355_473c_b206_694d82d6f61c.LineDistance = 0;
-            this.object_4ea4c262_e355_473c_b206_694d82d6f61c.Location = new System.Drawing.Point(23, 6);
-            this.object_4ea4c262_e355_473c_b206_694d82d6f61c.Name = "object_4ea4c262_e355_473c_b206_694d82d6f61c";
-            this.object_4ea4c262_e355_473c_b206_694d82d6f61c.Size = new System.Drawing.Size(1, 0);
-            this.object_4ea4c262_e355_473c_b206_694d82d6f61c.TabIndex = 3;
-            // 
-            // HyqCH1
-            // 
-            this.HyqCH1._Forecolor = System.Drawing.Color.Gray;
-            this.HyqCH1._Text = null;
-            this.HyqCH1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HyqCH1.BackgroundImage")));
-            this.HyqCH1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HyqCH1.Controls.Add(this.object_812c4c0d_f684_44e2_aca5_5d5468d4bcc6);
-            this.HyqCH1.Fontsize = 0;
-            this.HyqCH1.ForeColor = System.Drawing.Color.Gray;
-            this.HyqCH1.Location = new System.Drawing.Point(58, 89);
-            this.HyqCH1.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HyqCH1.Name = "HyqCH1";
-            this.HyqCH1.Size = new System.Drawing.Size(84, 70);
-            this.HyqCH1.TabIndex = 603;
-            this.HyqCH1.Type = 0;
-            this.HyqCH1.TextChanged2 += new AudioEffects.UserControl_CH.ComboboxChangedEventHandler(this.HyqCH1_TextChanged2);
-            // 
-            // object_812c4c0d_f684_44e2_aca5_5d5468d4bcc6
-            // 
-            this.object_812c4c0d_f684_44e2_aca5_5d5468d4bcc6.BackColor = System.Drawing.Color.Transparent;
-            this.object_812c4c0d_f684_44e2_aca5_5d5468d4bcc6.Font = new System.Drawing.Font("Arial", 11F);
-            this.object_812c4c0d_f684_44e2_aca5_5d5468d4bcc6.ForeColor = System.Drawing.Color.Gray;
-            this.object_812c4c0d_f684_44e2_aca5_5d5468d4bcc6.LineDistance = 0;
-            this.object_812c4c0d_f684_44e2_aca5_5d5468d4bcc6.Location = new System.Drawing.Point(23, 6);
-            this.object_812c4c0d_f684_44e2_aca5_5d5468d4bcc6.Name = "object_812c4c0d_f684_44e2_aca5_5d5468d4bcc6";
-            this.object_812c4c0d_f684_44e2_aca5_5d5468d4bcc6.Size = new System.Drawing.Size(1, 0);
-            this.object_812c4c0d_f684_44e2_aca5_5d5468d4bcc6.TabIndex = 3;
-            // 
-            // hyqkg8
-            // 
-            this.hyqkg8.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("hyqkg8.BackgroundImage")));
-            this.hyqkg8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.hyqkg8.Location = new System.Drawing.Point(670, 698);
-            this.hyqkg8.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.hyqkg8.Max = 8;
-            this.hyqkg8.Min = 1;
-            this.hyqkg8.Name = "hyqkg8";
-            this.hyqkg8.Size = new System.Drawing.Size(75, 42);
-            this.hyqkg8.TabIndex = 365;
-            this.hyqkg8.Value = 1;
-            this.hyqkg8.OnShuzhigengxin += new AudioEffects.Hyqkg.Shuzhigengxin(this.hyqkg1_OnShuzhigengxin);
-            this.hyqkg8.Click += new System.EventHandler(this.hyqkg1_Click);
-            // 
-            // hyqkg7
-            // 
-            this.hyqkg7.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("hyqkg7.BackgroundImage")));
-            this.hyqkg7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.hyqkg7.Location = new System.Drawing.Point(583, 698);
-            this.hyqkg7.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.hyqkg7.Max = 8;
-            this.hyqkg7.Min = 1;
-            this.hyqkg7.Name = "hyqkg7";
-            this.hyqkg7.Size = new System.Drawing.Size(75, 42);
-            this.hyqkg7.TabIndex = 365;
-            this.hyqkg7.Value = 1;
-            this.hyqkg7.OnShuzhigengxin += new AudioEffects.Hyqkg.Shuzhigengxin(this.hyqkg1_OnShuzhigengxin);
-            this.hyqkg7.Click += new System.EventHandler(this.hyqkg1_Click);
-            // 
-            // hyqkg4
-            // 
-            this.hyqkg4.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("hyqkg4.BackgroundImage")));
-            this.hyqkg4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.hyqkg4.Location = new System.Drawing.Point(320, 698);
-            this.hyqkg4.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.hyqkg4.Max = 8;
-            this.hyqkg4.Min = 1;
-            this.hyqkg4.Name = "hyqkg4";
-            this.hyqkg4.Size = new System.Drawing.Size(75, 42);
-            this.hyqkg4.TabIndex = 365;
-            this.hyqkg4.Value = 1;
-            this.hyqkg4.OnShuzhigengxin += new AudioEffects.Hyqkg.Shuzhigengxin(this.hyqkg1_OnShuzhigengxin);
-            this.hyqkg4.Click += new System.EventHandler(this.hyqkg1_Click);
-            // 
-            // hyqkg6
-            // 
-            this.hyqkg6.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("hyqkg6.BackgroundImage")));
-            this.hyqkg6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.hyqkg6.Location = new System.Drawing.Point(495, 698);
-            this.hyqkg6.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.hyqkg6.Max = 8;
-            this.hyqkg6.Min = 1;
-            this.hyqkg6.Name = "hyqkg6";
-            this.hyqkg6.Size = new System.Drawing.Size(75, 42);
-            this.hyqkg6.TabIndex = 365;
-            this.hyqkg6.Value = 1;
-            this.hyqkg6.OnShuzhigengxin += new AudioEffects.Hyqkg.Shuzhigengxin(this.hyqkg1_OnShuzhigengxin);
-            this.hyqkg6.Click += new System.EventHandler(this.hyqkg1_Click);
-            // 
-            // hyqkg3
-            // 
-            this.hyqkg3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("hyqkg3.BackgroundImage")));
-            this.hyqkg3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.hyqkg3.Location = new System.Drawing.Point(233, 698);
-            this.hyqkg3.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.hyqkg3.Max = 8;
-            this.hyqkg3.Min = 1;
-            this.hyqkg3.Name = "hyqkg3";
-            this.hyqkg3.Size = new System.Drawing.Size(75, 42);
-            this.hyqkg3.TabIndex = 365;
-            this.hyqkg3.Value = 1;
-            this.hyqkg3.OnShuzhigengxin += new AudioEffects.Hyqkg.Shuzhigengxin(this.hyqkg1_OnShuzhigengxin);
-            this.hyqkg3.Click += new System.EventHandler(this.hyqkg1_Click);
-            // 
-            // hyqkg5
-            // 
-            this.hyqkg5.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("hyqkg5.BackgroundImage")));
-            this.hyqkg5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.hyqkg5.Location = new System.Drawing.Point(408, 698);
-            this.hyqkg5.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.hyqkg5.Max = 8;
-            this.hyqkg5.Min = 1;
-            this.hyqkg5.Name = "hyqkg5";
-            this.hyqkg5.Size = new System.Drawing.Size(75, 42);
-            this.hyqkg5.TabIndex = 365;
-            this.hyqkg5.Value = 1;
-            this.hyqkg5.OnShuzhigengxin += new AudioEffects.Hyqkg.Shuzhigengxin(this.hyqkg1_OnShuzhigengxin);
-            this.hyqkg5.Click += new System.EventHandler(this.hyqkg1_Click);
-            // 
-            // hyqkg2
-            // 
-            this.hyqkg2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("hyqkg2.BackgroundImage")));
-            this.hyqkg2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.hyqkg2.Location = new System.Drawing.Point(145, 698);
-            this.hyqkg2.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.hyqkg2.Max = 8;
-            this.hyqkg2.Min = 1;
-            this.hyqkg2.Name = "hyqkg2";
-            this.hyqkg2.Size = new System.Drawing.Size(75, 42);
-            this.hyqkg2.TabIndex = 365;
-            this.hyqkg2.Value = 1;
-            this.hyqkg2.OnShuzhigengxin += new AudioEffects.Hyqkg.Shuzhigengxin(this.hyqkg1_OnShuzhigengxin);
-            this.hyqkg2.Click += new System.EventHandler(this.hyqkg1_Click);
-            // 
-            // hyqkg1
-            // 
-            this.hyqkg1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("hyqkg1.BackgroundImage")));
-            this.hyqkg1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.hyqkg1.Location = new System.Drawing.Point(58, 698);
-            this.hyqkg1.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.hyqkg1.Max = 8;
-            this.hyqkg1.Min = 1;
-            this.hyqkg1.Name = "hyqkg1";
-            this.hyqkg1.Size = new System.Drawing.Size(75, 42);
-            this.hyqkg1.TabIndex = 365;
-            this.hyqkg1.Value = 1;
-            this.hyqkg1.OnShuzhigengxin += new AudioEffects.Hyqkg.Shuzhigengxin(this.hyqkg1_OnShuzhigengxin);
-            this.hyqkg1.Click += new System.EventHandler(this.hyqkg1_Click);
-            // 
-            // HYQ8
-            // 
-            this.HYQ8.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HYQ8.BackgroundImage")));
-            this.HYQ8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HYQ8.IsProhibit = false;
-            this.HYQ8.Location = new System.Drawing.Point(1666, 698);
-            this.HYQ8.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HYQ8.Name = "HYQ8";
-            this.HYQ8.Size = new System.Drawing.Size(75, 42);
-            this.HYQ8.Status = 2;
-            this.HYQ8.TabIndex = 364;
-            this.HYQ8.Tongdao = 8;
-            this.HYQ8.Click += new System.EventHandler(this.HYQ1_Click);
-            // 
-            // HYQ7
-            // 
-            this.HYQ7.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HYQ7.BackgroundImage")));
-            this.HYQ7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HYQ7.IsProhibit = false;
-            this.HYQ7.Location = new System.Drawing.Point(1575, 698);
-            this.HYQ7.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HYQ7.Name = "HYQ7";
-            this.HYQ7.Size = new System.Drawing.Size(75, 42);
-            this.HYQ7.Status = 2;
-            this.HYQ7.TabIndex = 364;
-            this.HYQ7.Tongdao = 7;
-            this.HYQ7.Click += new System.EventHandler(this.HYQ1_Click);
-            // 
-            // HYQ4
-            // 
-            this.HYQ4.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HYQ4.BackgroundImage")));
-            this.HYQ4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HYQ4.IsProhibit = false;
-            this.HYQ4.Location = new System.Drawing.Point(1302, 698);
-            this.HYQ4.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HYQ4.Name = "HYQ4";
-            this.HYQ4.Size = new System.Drawing.Size(75, 42);
-            this.HYQ4.Status = 2;
-            this.HYQ4.TabIndex = 364;
-            this.HYQ4.Tongdao = 4;
-            this.HYQ4.Click += new System.EventHandler(this.HYQ1_Click);
-            // 
-            // HYQ6
-            // 
-            this.HYQ6.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HYQ6.BackgroundImage")));
-            this.HYQ6.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HYQ6.IsProhibit = false;
-            this.HYQ6.Location = new System.Drawing.Point(1484, 698);
-            this.HYQ6.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HYQ6.Name = "HYQ6";
-            this.HYQ6.Size = new System.Drawing.Size(75, 42);
-            this.HYQ6.Status = 2;
-            this.HYQ6.TabIndex = 364;
-            this.HYQ6.Tongdao = 6;
-            this.HYQ6.Click += new System.EventHandler(this.HYQ1_Click);
-            // 
-            // HYQ3
-            // 
-            this.HYQ3.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HYQ3.BackgroundImage")));
-            this.HYQ3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HYQ3.IsProhibit = false;
-            this.HYQ3.Location = new System.Drawing.Point(1211, 698);
-            this.HYQ3.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HYQ3.Name = "HYQ3";
-            this.HYQ3.Size = new System.Drawing.Size(75, 42);
-            this.HYQ3.Status = 2;
-            this.HYQ3.TabIndex = 364;
-            this.HYQ3.Tongdao = 3;
-            this.HYQ3.Click += new System.EventHandler(this.HYQ1_Click);
-            // 
-            // HYQ5
-            // 
-            this.HYQ5.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HYQ5.BackgroundImage")));
-            this.HYQ5.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HYQ5.IsProhibit = false;
-            this.HYQ5.Location = new System.Drawing.Point(1393, 698);
-            this.HYQ5.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HYQ5.Name = "HYQ5";
-            this.HYQ5.Size = new System.Drawing.Size(75, 42);
-            this.HYQ5.Status = 2;
-            this.HYQ5.TabIndex = 364;
-            this.HYQ5.Tongdao = 5;
-            this.HYQ5.Click += new System.EventHandler(this.HYQ1_Click);
-            // 
-            // HYQ2
-            // 
-            this.HYQ2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HYQ2.BackgroundImage")));
-            this.HYQ2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HYQ2.IsProhibit = false;
-            this.HYQ2.Location = new System.Drawing.Point(1120, 698);
-            this.HYQ2.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HYQ2.Name = "HYQ2";
-            this.HYQ2.Size = new System.Drawing.Size(75, 42);
-            this.HYQ2.Status = 2;
-            this.HYQ2.TabIndex = 364;
-            this.HYQ2.Tongdao = 2;
-            this.HYQ2.Click += new System.EventHandler(this.HYQ1_Click);
-            // 
-            // HYQ1
-            // 
-            this.HYQ1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("HYQ1.BackgroundImage")));
-            this.HYQ1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.HYQ1.IsProhibit = false;
-            this.HYQ1.Location = new System.Drawing.Point(1029, 698);
-            this.HYQ1.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
-            this.HYQ1.Name = "HYQ1";
-            this.HYQ1.Size = new System.Drawing.Size(75, 42);
-            this.HYQ1.Status = 2;
-            this.HYQ1.TabIndex = 364;
-            this.HYQ1.Tongdao = 1;
-            this.HYQ1.Click += new System.EventHandler(this.HYQ1_Click);
-            // 
-            // label166
-            // 
-            this.label166.AutoSize = true;
-            this.label166.BackColor = System.Drawing.Color.Transparent;
-            this.label166.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-            this.label166.ForeColor = System.Drawing.Color.Gray;
-            this.label166.Location = new System.Drawing.Point(1024, 656);
-            this.label166.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label166.Name = "label166";
-            this.label166.Size = new System.Drawing.Size(214, 24);
-            this.label166.TabIndex = 362;
-            this.label166.Text = "OUTPUT SELECTOR";
-            this.label166.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
-            // 
-            // label85
-            // 
-            this.label85.AutoSize = true;
-            this.label85.BackColor = System.Drawing.Color.Transparent;
-            this.label85.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
-            this.label85.ForeColor = System.Drawing.Color.Gray;
-            this.label85.Location = new System.Drawing.Point(52, 614);
-            this.label85.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label85.Name = "label85";
-            this.label85.Size = new System.Drawing.Size(155, 24);
-            this.label85.TabIndex = 362;
-            this.label85.Text = "PRIORITY CUE";
-            this.label85.TextAlign = System.Drawing.ContentAlignment.BottomLeft;
-            // 
-            // label84
-            // 
-            this.label84.BackColor = System.Drawing.Color.Transparent;
-            this.label84.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label84.ForeColor = System.Drawing.Color.Gray;
-            this.label84.Location = new System.Drawing.Point(1600, 555);
-            this.label84.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label84.Name = "label84";
-            this.label84.Size = new System.Drawing.Size(70, 35);
-            this.label84.TabIndex = 361;
-            this.label84.Text = "-72";
-            this.label84.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label82
-            // 
-            this.label82.BackColor = System.Drawing.Color.Transparent;
-            this.label82.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label82.ForeColor = System.Drawing.Color.Gray;
-            this.label82.Location = new System.Drawing.Point(0, 555);
-            this.label82.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label82.Name = "label82";
-            this.label82.Size = new System.Drawing.Size(70, 47);
-            this.label82.TabIndex = 361;
-            this.label82.Text = "-72";
-            this.label82.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label83
-            // 
-            this.label83.BackColor = System.Drawing.Color.Transparent;
-            this.label83.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label83.ForeColor = System.Drawing.Color.Gray;
-            this.label83.Location = new System.Drawing.Point(1600, 238);
-            this.label83.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label83.Name = "label83";
-            this.label83.Size = new System.Drawing.Size(70, 47);
-            this.label83.TabIndex = 361;
-            this.label83.Text = "+12";
-            this.label83.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // label81
-            // 
-            this.label81.BackColor = System.Drawing.Color.Transparent;
-            this.label81.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.label81.ForeColor = System.Drawing.Color.Gray;
-            this.label81.Location = new System.Drawing.Point(0, 238);
-            this.label81.Margin = new System.Windows.Forms.Padding(5, 0, 5, 0);
-            this.label81.Name = "label81";
-            this.label81.Size = new System.Drawing.Size(70, 47);
-            this.label81.TabIndex = 361;
-            this.label81.Text = "+12";
-            this.label81.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            // 
-            // control_button7
-            // 
-            this.control_button7.BackColor = System.Drawing.Color.Transparent;
-            this.control_button7.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("control_button7.BackgroundImage")));
-            this.control_button7.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.InitializeComponentPart1();
+            this.InitializeComponentPart2();
+            this.InitializeComponentPart3();
+            this.InitializeComponentPart4();
+            this.InitializeComponentPart5();
+            this.InitializeComponentPart6();
+            this.InitializeComponentPart7();
+            this.InitializeComponentPart8();
+            this.InitializeComponentPart9();
+            this.InitializeComponentPart10();
         }
 
-        #endregion
+        private void InitializeComponentPart1()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.文件FToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.打开OToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
+            this.保存SToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.另存为AToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
+            this.退出XToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.编辑EToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.DeviceAToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
+            this.ConnectToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.BreakToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.DeviceTToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.UserMToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator8 = new System.Windows.Forms.ToolStripSeparator();
+            this.SceceMToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.帮助HToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.关于AToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStrip1 = new System.Windows.Forms.ToolStrip();
+            this.打开OToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.DownloadSToolStripButton = new System.Windows.Forms.ToolStripButton();
+            this.toolStripSeparator6 = new System.Windows.Forms.ToolStripSeparator();
+            this.toolStripButtonconnect = new System.Windows.Forms.ToolStripButton();
+            this.toolStripButtonbreak = new System.Windows.Forms.ToolStripButton();
+            this.networkMToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.toolStripStatusLabel1 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusLabel2 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripMenuItem_Chinese = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItem_English = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripStatusLabel3 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            this.progressBar1 = new System.Windows.Forms.ProgressBar();
+            this.label12 = new System.Windows.Forms.Label();
+            this.label17 = new System.Windows.Forms.Label();
+            this.serialToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
+            this.gpioToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.control_progressBarin1 = new AudioEffects.Control_progressBar();
+            this.control_progressBarin2 = new AudioEffects.Control_progressBar();
+            this.control_progressBarin3 = new AudioEffects.Control_progressBar();
+            this.control_progressBarin4 = new AudioEffects.Control_progressBar();
+            this.control_progressBarin5 = new AudioEffects.Control_progressBar();
+            this.control_progressBarin6 = new AudioEffects.Control_progressBar();
+            this.control_progressBarin7 = new AudioEffects.Control_progressBar();
+            this.control_progressBarin8 = new AudioEffects.Control_progressBar();
+            this.control_progressBarout8 = new AudioEffects.Control_progressBar();
+            this.control_progressBarout7 = new AudioEffects.Control_progressBar();
+            this.control_progressBarout6 = new AudioEffects.Control_progressBar();
+            this.control_progressBarout5 = new AudioEffects.Control_progressBar();
+            this.control_progressBarout4 = new AudioEffects.Control_progressBar();
+            this.control_progressBarout3 = new AudioEffects.Control_progressBar();
+            this.control_progressBarout2 = new AudioEffects.Control_progressBar();
+            this.control_progressBarout1 = new AudioEffects.Control_progressBar();
+            this.listBox1 = new System.Windows.Forms.ListBox();
+            this.panelZm = new System.Windows.Forms.Panel();
+            this.userControl_ButtonZjm1 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonZjm5 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonZjm4 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonZjm6 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonZjm2 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInjy8 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInjy7 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInjy6 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInjy5 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInjy4 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInjy3 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInjy2 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInjy1 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOuttdsz8 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOuttdsz7 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOuttdsz6 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOuttdsz5 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOuttdsz4 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOuttdsz3 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOuttdsz2 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOuttdsz1 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutjy8 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutjy7 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutjy6 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutjy5 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutjy4 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutjy3 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutjy2 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutjy1 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonIntdsz8 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonIntdsz7 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonIntdsz6 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonIntdsz5 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonIntdsz4 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonIntdsz3 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonIntdsz2 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonIntdsz1 = new AudioEffects.UserControl_Button2();
+            this.control_trackBarzjmsczy8 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsczy7 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsczy6 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsczy5 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsczy4 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsczy3 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsczy2 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsczy1 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsrzy8 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsrzy7 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsrzy6 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsrzy5 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsrzy4 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsrzy3 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsrzy2 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzjmsrzy1 = new AudioEffects.Control_trackBar();
+            this.control_buttonUpload = new AudioEffects.Control_button();
+            this.control_buttonsave = new AudioEffects.Control_button();
+            this.control_buttonload = new AudioEffects.Control_button();
+            this.userControl_TextInsrzy1 = new AudioEffects.UserControl_Text();
+            this.userControl_TextInsrzy8 = new AudioEffects.UserControl_Text();
+            this.userControl_TextInsrzy7 = new AudioEffects.UserControl_Text();
+            this.userControl_TextInsrzy6 = new AudioEffects.UserControl_Text();
+            this.userControl_TextInsrzy5 = new AudioEffects.UserControl_Text();
+            this.userControl_TextInsrzy4 = new AudioEffects.UserControl_Text();
+            this.userControl_TextInsrzy3 = new AudioEffects.UserControl_Text();
+            this.userControl_TextInsrzy2 = new AudioEffects.UserControl_Text();
+            this.userControl_TextOutsczy8 = new AudioEffects.UserControl_Text();
+            this.userControl_TextOutsczy7 = new AudioEffects.UserControl_Text();
+            this.userControl_TextOutsczy6 = new AudioEffects.UserControl_Text();
+            this.userControl_TextOutsczy5 = new AudioEffects.UserControl_Text();
+            this.userControl_TextOutsczy4 = new AudioEffects.UserControl_Text();
+            this.userControl_TextOutsczy3 = new AudioEffects.UserControl_Text();
+            this.userControl_TextOutsczy2 = new AudioEffects.UserControl_Text();
+            this.userControl_TextOutsczy1 = new AudioEffects.UserControl_Text();
+            this.userControl_ComboBox1 = new AudioEffects.UserControl_ComboBox();
+            this.panelSyjkz = new System.Windows.Forms.Panel();
+            this.control_trackBarsplkzfzZ = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkzjxjgsjZ = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkzjxsjZ = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkzjxfzZ = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkzsdZ = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkzzyblZ = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkzzxzyZ = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkzzdzyZ = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkz8 = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkz7 = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkz6 = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkz5 = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkz4 = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkz3 = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkz2 = new AudioEffects.Control_trackBar();
+            this.control_trackBarsplkz1 = new AudioEffects.Control_trackBar();
+            this.control_buttonsplkzjz = new AudioEffects.Control_button();
+            this.control_buttonsplkzqzjx = new AudioEffects.Control_button();
+            this.control_buttonsplkzzt = new AudioEffects.Control_button();
+            this.control_buttonsplkzqbfw = new AudioEffects.Control_button();
+            this.label227 = new System.Windows.Forms.Label();
+            this.label226 = new System.Windows.Forms.Label();
+            this.label225 = new System.Windows.Forms.Label();
+            this.label224 = new System.Windows.Forms.Label();
+            this.label223 = new System.Windows.Forms.Label();
+            this.label222 = new System.Windows.Forms.Label();
+            this.label221 = new System.Windows.Forms.Label();
+            this.userControl_Textsyjkzjxjgsj = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkzjxsj = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkzjxfz = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkzsd = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkzzybl = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkzzxzy = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkzzdzy = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkz7 = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkz6 = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkz5 = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkz8 = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkz4 = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkz3 = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkz2 = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkz1 = new AudioEffects.UserControl_Text();
+            this.userControl_Textsyjkzzy = new AudioEffects.UserControl_Text();
+            this.label62 = new System.Windows.Forms.Label();
+            this.label61 = new System.Windows.Forms.Label();
+            this.control_progressBarsyjkzfkdp = new AudioEffects.Control_progressBar();
+            this.userControl_ComboBox3 = new AudioEffects.UserControl_ComboBox();
+            this.label147 = new System.Windows.Forms.Label();
+            this.label146 = new System.Windows.Forms.Label();
+            this.label145 = new System.Windows.Forms.Label();
+            this.label144 = new System.Windows.Forms.Label();
+            this.label148 = new System.Windows.Forms.Label();
+            this.control_buttonzdztzt = new AudioEffects.Control_button();
+            this.userControl_Textzdzyfz = new AudioEffects.UserControl_Text();
+            this.userControl_Textzdzymbdp = new AudioEffects.UserControl_Text();
+            this.userControl_Textzdzybl = new AudioEffects.UserControl_Text();
+            this.userControl_Textzdzyqdsj = new AudioEffects.UserControl_Text();
+            this.userControl_Textzdzyhfsj = new AudioEffects.UserControl_Text();
+            this.panelZdzy = new System.Windows.Forms.Panel();
+            this.panelZm2 = new System.Windows.Forms.Panel();
+            this.toolStripSeparator4 = new System.Windows.Forms.ToolStripSeparator();
+            this.进入操作模式ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.VoiceTraceMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.control_button1 = new AudioEffects.Control_button();
+            this.userControl_Button21 = new AudioEffects.UserControl_Button2();
+            this.control_trackBar1 = new AudioEffects.Control_trackBar();
+            this.userControl_Text1 = new AudioEffects.UserControl_Text();
+            this.userControl_CHout7 = new AudioEffects.UserControl_CH();
+            this.userControl_CHout6 = new AudioEffects.UserControl_CH();
+            this.userControl_CHout5 = new AudioEffects.UserControl_CH();
+            this.userControl_CHout4 = new AudioEffects.UserControl_CH();
+            this.userControl_CHout3 = new AudioEffects.UserControl_CH();
+            this.userControl_CHout8 = new AudioEffects.UserControl_CH();
+            this.userControl_CHout2 = new AudioEffects.UserControl_CH();
+            this.userControl_CHout1 = new AudioEffects.UserControl_CH();
+            this.userControl_CHin7 = new AudioEffects.UserControl_CH();
+            this.userControl_CHin6 = new AudioEffects.UserControl_CH();
+            this.userControl_CHin5 = new AudioEffects.UserControl_CH();
+            this.userControl_CHin4 = new AudioEffects.UserControl_CH();
+            this.userControl_CHin3 = new AudioEffects.UserControl_CH();
+            this.userControl_CHin8 = new AudioEffects.UserControl_CH();
+            this.userControl_CHin2 = new AudioEffects.UserControl_CH();
+            this.userControl_CHin1 = new AudioEffects.UserControl_CH();
+            this.pictureBox33 = new System.Windows.Forms.PictureBox();
+            this.pictureBox32 = new System.Windows.Forms.PictureBox();
+            this.panelnewYxglq = new System.Windows.Forms.Panel();
+            this.control_buttonYxglqZjy_1 = new AudioEffects.UserControl_Button2();
+            this.userControl_TextyxglqQ1_8 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqQ1_4 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqG1_8 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqG1_4 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqF1_8 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqF1_4 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqQ1_7 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqQ1_3 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqG1_7 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqG1_3 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqF1_7 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqF1_3 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqQ1_6 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqG1_6 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqG1_2 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqF1_6 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqF1_2 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqQ1_5 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqQ1_1 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqG1_5 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqG1_1 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqF1_5 = new AudioEffects.UserControl_Text();
+            this.userControl_TextyxglqF1_1 = new AudioEffects.UserControl_Text();
+            this.control_buttonyxglqqbzt_1 = new AudioEffects.Control_button();
+            this.control_trackBaryxglqyszt_1 = new AudioEffects.Control_trackBar();
+            this.control_trackBarsczy_1 = new AudioEffects.Control_trackBar();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label14 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.label15 = new System.Windows.Forms.Label();
+            this.label13 = new System.Windows.Forms.Label();
+            this.label11 = new System.Windows.Forms.Label();
+            this.label10 = new System.Windows.Forms.Label();
+            this.label9 = new System.Windows.Forms.Label();
+            this.userControl_Textyxglqysztms_1 = new AudioEffects.UserControl_Text();
+            this.userControl_Textyxglqsczy_1 = new AudioEffects.UserControl_Text();
+            this.control_buttonYxglqZfx_1 = new AudioEffects.Control_button();
+            this.control_buttonYxglqZxfq_1 = new AudioEffects.Control_button();
+            this.userControl_Choose2 = new AudioEffects.UserControl_Choose();
+            this.panelnewtdsz = new System.Windows.Forms.Panel();
+            this.control_trackBarsryzy_1 = new AudioEffects.Control_trackBar();
+            this.control_trackBarsrydp = new AudioEffects.Control_trackBar();
+            this.label20 = new System.Windows.Forms.Label();
+            this.label23 = new System.Windows.Forms.Label();
+            this.label24 = new System.Windows.Forms.Label();
+            this.label25 = new System.Windows.Forms.Label();
+            this.label26 = new System.Windows.Forms.Label();
+            this.userControl_Textsrydp_1 = new AudioEffects.UserControl_Text();
+            this.control_buttonsryhxdy_1 = new AudioEffects.Control_button();
+            this.control_buttonsryxlorht = new AudioEffects.Control_button();
+            this.userControl_Choose3 = new AudioEffects.UserControl_Choose();
+            this.control_buttonsryjy_1 = new AudioEffects.UserControl_Button2();
+            this.userControl_TextJhqdk1_4 = new AudioEffects.UserControl_Text();
+            this.userControl_TextJhqzy1_4 = new AudioEffects.UserControl_Text();
+            this.userControl_TextJhqzxpl1_4 = new AudioEffects.UserControl_Text();
+            this.userControl_TextJhqdk1_3 = new AudioEffects.UserControl_Text();
+            this.userControl_TextJhqzxpl1_3 = new AudioEffects.UserControl_Text();
+            this.userControl_TextJhqdk1_2 = new AudioEffects.UserControl_Text();
+            this.userControl_TextJhqzxpl1_2 = new AudioEffects.UserControl_Text();
+            this.userControl_TextJhqdk1_1 = new AudioEffects.UserControl_Text();
+            this.control_buttonTdszzd_1 = new AudioEffects.Control_button();
+            this.control_buttonsryfx_1 = new AudioEffects.Control_button();
+            this.control_buttonsrycsxh_1 = new AudioEffects.Control_button();
+            this.control_buttonTdszyxglq_1 = new AudioEffects.Control_button();
+            this.control_buttonTdszyxq_1 = new AudioEffects.Control_button();
+            this.userControl_TextJhqdk1_5 = new AudioEffects.UserControl_Text();
+            this.userControl_TextJhqzxpl1_5 = new AudioEffects.UserControl_Text();
+            this.pictureBox44 = new System.Windows.Forms.PictureBox();
+            this.pictureBox46 = new System.Windows.Forms.PictureBox();
+            this.control_Oscillogram13 = new AudioEffects.Control_Oscillogram1();
+            this.pictureBox45 = new System.Windows.Forms.PictureBox();
+            this.control_buttonysqzt_1 = new AudioEffects.Control_button();
+            this.userControl_Choose4 = new AudioEffects.UserControl_Choose();
+            this.control_trackBarzdzysrdp = new AudioEffects.Control_trackBar();
+            this.userControl_Buttonzdzyjy = new AudioEffects.UserControl_Button2();
+            this.userControl_Textzdzysrdp = new AudioEffects.UserControl_Text();
+            this.label19 = new System.Windows.Forms.Label();
+            this.control_trackBarzdzyfhsj = new AudioEffects.Control_trackBar();
+            this.control_trackBarzdzyqdsj = new AudioEffects.Control_trackBar();
+            this.control_trackBarzdzyfz = new AudioEffects.Control_trackBar();
+            this.control_trackBarzdzybl = new AudioEffects.Control_trackBar();
+            this.control_trackBarzdzymbdp = new AudioEffects.Control_trackBar();
+            this.userControl_ButtonInysq1 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInysq8 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInysq7 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInysq6 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInysq5 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInysq4 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInysq3 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonInysq2 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutysq8 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutysq7 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutysq6 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutysq5 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutysq4 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutysq3 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutysq2 = new AudioEffects.UserControl_Button2();
+            this.userControl_ButtonOutysq1 = new AudioEffects.UserControl_Button2();
+            this.userControl_Choose5 = new AudioEffects.UserControl_Choose();
+            this.userControl_Textsryzy_1 = new AudioEffects.UserControl_Text();
+            this.label22 = new System.Windows.Forms.Label();
+            this.label21 = new System.Windows.Forms.Label();
+            this.userControl_TextJhqzxpl1_1 = new AudioEffects.UserControl_Text();
+            this.userControl_TextJhqzy1_3 = new AudioEffects.UserControl_Text();
+            this.userControl_TextJhqzy1_2 = new AudioEffects.UserControl_Text();
+            this.userControl_TextJhqzy1_1 = new AudioEffects.UserControl_Text();
+            this.userControl_TextJhqzy1_5 = new AudioEffects.UserControl_Text();
+            this.label27 = new System.Windows.Forms.Label();
+            this.label28 = new System.Windows.Forms.Label();
+            this.label30 = new System.Windows.Forms.Label();
+            this.label29 = new System.Windows.Forms.Label();
+            this.userControl_TextyxglqQ1_2 = new AudioEffects.UserControl_Text();
+            this.panelnewhyqsz = new System.Windows.Forms.Panel();
+            this.label31 = new System.Windows.Forms.Label();
+            this.label32 = new System.Windows.Forms.Label();
+            this.label33 = new System.Windows.Forms.Label();
+            this.userControl_Textzdhyqzy_1 = new AudioEffects.UserControl_Text();
+            this.userControl_Textzdhyq1_8 = new AudioEffects.UserControl_Text();
+            this.userControl_Textzdhyq1_7 = new AudioEffects.UserControl_Text();
+            this.userControl_Textzdhyq1_6 = new AudioEffects.UserControl_Text();
+            this.userControl_Textzdhyq1_4 = new AudioEffects.UserControl_Text();
+            this.userControl_Textzdhyq1_3 = new AudioEffects.UserControl_Text();
+            this.userControl_Textzdhyq1_2 = new AudioEffects.UserControl_Text();
+            this.userControl_Textzdhyq1_1 = new AudioEffects.UserControl_Text();
+            this.control_trackBarzdhyqzyZ_1 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzdhyqsrzy1_8 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzdhyqsrzy1_7 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzdhyqsrzy1_6 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzdhyqsrzy1_5 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzdhyqsrzy1_4 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzdhyqsrzy1_3 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzdhyqsrzy1_2 = new AudioEffects.Control_trackBar();
+            this.control_trackBarzdhyqsrzy1_1 = new AudioEffects.Control_trackBar();
+            this.userControl_Textzdhyq1_5 = new AudioEffects.UserControl_Text();
+            this.userControlzdhyqxl = new AudioEffects.UserControl1();
+            this.userControlzdhyqxysj = new AudioEffects.UserControl1();
+            this.label43 = new System.Windows.Forms.Label();
+            this.label40 = new System.Windows.Forms.Label();
+            this.label38 = new System.Windows.Forms.Label();
+            this.label42 = new System.Windows.Forms.Label();
+            this.label39 = new System.Windows.Forms.Label();
+            this.label36 = new System.Windows.Forms.Label();
+            this.control_Oscillogram41 = new AudioEffects.Control_Oscillogram4();
+            this.panel18 = new System.Windows.Forms.Panel();
+            this.panel15 = new System.Windows.Forms.Panel();
+            this.userControl_Buttonzdhyq1_8 = new AudioEffects.UserControl_Button2();
+            this.userControl_Buttonzdhyq1_7 = new AudioEffects.UserControl_Button2();
+            this.userControl_Buttonzdhyq1_6 = new AudioEffects.UserControl_Button2();
+            this.userControl_Buttonzdhyq1_1 = new AudioEffects.UserControl_Button2();
+            this.userControl_Buttonzdhyq1_5 = new AudioEffects.UserControl_Button2();
+            this.userControl_Buttonzdhyq1_2 = new AudioEffects.UserControl_Button2();
+            this.userControl_Buttonzdhyq1_4 = new AudioEffects.UserControl_Button2();
+            this.userControl_Buttonzdhyq1_3 = new AudioEffects.UserControl_Button2();
+            this.pictureBox39 = new System.Windows.Forms.PictureBox();
+            this.pictureBox41 = new System.Windows.Forms.PictureBox();
+            this.control_button7 = new AudioEffects.Control_button();
+            this.timer1 = new System.Windows.Forms.Timer(this.components);
+            this.chChoose1 = new AudioEffects.CHChoose();
+            this.chChoose2 = new AudioEffects.CHChoose();
+            this.chChoose3 = new AudioEffects.CHChoose();
+            this.chChoose4 = new AudioEffects.CHChoose();
+            this.label46 = new System.Windows.Forms.Label();
+            this.label78 = new System.Windows.Forms.Label();
+            this.label76 = new System.Windows.Forms.Label();
+            this.label74 = new System.Windows.Forms.Label();
+            this.label72 = new System.Windows.Forms.Label();
+            this.label68 = new System.Windows.Forms.Label();
+            this.label66 = new System.Windows.Forms.Label();
+            this.label64 = new System.Windows.Forms.Label();
+            this.label53 = new System.Windows.Forms.Label();
+            this.label77 = new System.Windows.Forms.Label();
+            this.label47 = new System.Windows.Forms.Label();
+            this.label75 = new System.Windows.Forms.Label();
+            this.label73 = new System.Windows.Forms.Label();
+            this.label71 = new System.Windows.Forms.Label();
+            this.label67 = new System.Windows.Forms.Label();
+            this.label65 = new System.Windows.Forms.Label();
+            this.label54 = new System.Windows.Forms.Label();
+            this.label48 = new System.Windows.Forms.Label();
+            this.label84 = new System.Windows.Forms.Label();
+            this.label82 = new System.Windows.Forms.Label();
+            this.label83 = new System.Windows.Forms.Label();
+            this.label81 = new System.Windows.Forms.Label();
+            this.label80 = new System.Windows.Forms.Label();
+            this.label79 = new System.Windows.Forms.Label();
+            this.label85 = new System.Windows.Forms.Label();
+            this.label92 = new System.Windows.Forms.Label();
+            this.label91 = new System.Windows.Forms.Label();
+            this.label87 = new System.Windows.Forms.Label();
+            this.label86 = new System.Windows.Forms.Label();
+            this.label94 = new System.Windows.Forms.Label();
+            this.label93 = new System.Windows.Forms.Label();
+            this.label96 = new System.Windows.Forms.Label();
+            this.label95 = new System.Windows.Forms.Label();
+            this.label98 = new System.Windows.Forms.Label();
+            this.label97 = new System.Windows.Forms.Label();
+            this.label102 = new System.Windows.Forms.Label();
+            this.label100 = new System.Windows.Forms.Label();
+            this.label101 = new System.Windows.Forms.Label();
+            this.label99 = new System.Windows.Forms.Label();
+            this.chChoose5 = new AudioEffects.CHChoose();
+            this.userControl_CH1 = new AudioEffects.UserControl_CH();
+            this.userControl_CH2 = new AudioEffects.UserControl_CH();
+            this.userControl_CH17 = new AudioEffects.UserControl_CH();
+            this.userControl_CH16 = new AudioEffects.UserControl_CH();
+            this.userControl_CH15 = new AudioEffects.UserControl_CH();
+            this.userControl_CH14 = new AudioEffects.UserControl_CH();
+            this.userControl_CH13 = new AudioEffects.UserControl_CH();
+            this.userControl_CH18 = new AudioEffects.UserControl_CH();
+            this.userControl_CH12 = new AudioEffects.UserControl_CH();
+            this.userControl_CH11 = new AudioEffects.UserControl_CH();
+            this.label104 = new System.Windows.Forms.Label();
+            this.label103 = new System.Windows.Forms.Label();
+            this.panel19 = new System.Windows.Forms.Panel();
+            this.userControl_CH3 = new AudioEffects.UserControl_CH();
+            this.label105 = new System.Windows.Forms.Label();
+            this.label106 = new System.Windows.Forms.Label();
+            this.label107 = new System.Windows.Forms.Label();
+            this.label108 = new System.Windows.Forms.Label();
+            this.label109 = new System.Windows.Forms.Label();
+            this.label110 = new System.Windows.Forms.Label();
+            this.label111 = new System.Windows.Forms.Label();
+            this.label112 = new System.Windows.Forms.Label();
+            this.label117 = new System.Windows.Forms.Label();
+            this.label118 = new System.Windows.Forms.Label();
+            this.chChoose6 = new AudioEffects.CHChoose();
+            this.control_trackBarhbqszsfsj1 = new AudioEffects.Control_trackBar();
+            this.label119 = new System.Windows.Forms.Label();
+            this.control_trackBarhbqszbcsj1 = new AudioEffects.Control_trackBar();
+            this.label120 = new System.Windows.Forms.Label();
+            this.userControl_Texthbqszsfsj1 = new AudioEffects.UserControl_Text();
+            this.control_trackBarhbqszqdsj1 = new AudioEffects.Control_trackBar();
+            this.userControl_Texthbqszbcsj1 = new AudioEffects.UserControl_Text();
+            this.label121 = new System.Windows.Forms.Label();
+            this.userControl_Texthbqszqdsj1 = new AudioEffects.UserControl_Text();
+            this.control_trackBarhbqszsd1 = new AudioEffects.Control_trackBar();
+            this.label122 = new System.Windows.Forms.Label();
+            this.userControl_Texthbqszsd1 = new AudioEffects.UserControl_Text();
+            this.control_trackBarhbqszfz1 = new AudioEffects.Control_trackBar();
+            this.label123 = new System.Windows.Forms.Label();
+            this.userControl_Texthbqszfz1 = new AudioEffects.UserControl_Text();
+            this.control_button8 = new AudioEffects.Control_button();
+            this.upDown1 = new AudioEffects.UpDown();
+            this.upDown2 = new AudioEffects.UpDown();
+            this.timer2 = new System.Windows.Forms.Timer(this.components);
+            this.upDown3 = new AudioEffects.UpDown();
+            this.upDown4 = new AudioEffects.UpDown();
+            this.upDown5 = new AudioEffects.UpDown();
+            this.label136 = new System.Windows.Forms.Label();
+            this.label132 = new System.Windows.Forms.Label();
+            this.label135 = new System.Windows.Forms.Label();
+            this.label131 = new System.Windows.Forms.Label();
+            this.label134 = new System.Windows.Forms.Label();
+            this.label133 = new System.Windows.Forms.Label();
+            this.label130 = new System.Windows.Forms.Label();
+            this.label129 = new System.Windows.Forms.Label();
+            this.label128 = new System.Windows.Forms.Label();
+            this.label127 = new System.Windows.Forms.Label();
+            this.label126 = new System.Windows.Forms.Label();
+            this.label125 = new System.Windows.Forms.Label();
+            this.label124 = new System.Windows.Forms.Label();
+            this.label155 = new System.Windows.Forms.Label();
+            this.label154 = new System.Windows.Forms.Label();
+            this.label153 = new System.Windows.Forms.Label();
+            this.label152 = new System.Windows.Forms.Label();
+            this.label151 = new System.Windows.Forms.Label();
+            this.label162 = new System.Windows.Forms.Label();
+            this.label150 = new System.Windows.Forms.Label();
+            this.label161 = new System.Windows.Forms.Label();
+            this.label160 = new System.Windows.Forms.Label();
+            this.label149 = new System.Windows.Forms.Label();
+            this.label159 = new System.Windows.Forms.Label();
+            this.label158 = new System.Windows.Forms.Label();
+            this.label143 = new System.Windows.Forms.Label();
+            this.label157 = new System.Windows.Forms.Label();
+            this.label156 = new System.Windows.Forms.Label();
+            this.label142 = new System.Windows.Forms.Label();
+            this.label141 = new System.Windows.Forms.Label();
+            this.label139 = new System.Windows.Forms.Label();
+            this.label140 = new System.Windows.Forms.Label();
+            this.label138 = new System.Windows.Forms.Label();
+            this.label137 = new System.Windows.Forms.Label();
+            this.cH_line1 = new AudioEffects.CH_line();
+            this.cH_line2 = new AudioEffects.CH_line();
+            this.cH_line3 = new AudioEffects.CH_line();
+            this.label163 = new System.Windows.Forms.Label();
+            this.label166 = new System.Windows.Forms.Label();
+            this.userControl_Button2_new1 = new AudioEffects.UserControl_Button2_new();
+            this.SPL1 = new AudioEffects.NewButton();
+            this.SYJCH8 = new AudioEffects.NewButton();
+            this.SPL8 = new AudioEffects.NewButton();
+            this.SYJCH7 = new AudioEffects.NewButton();
+            this.SPL7 = new AudioEffects.NewButton();
+            this.SYJCH4 = new AudioEffects.NewButton();
+            this.SPL4 = new AudioEffects.NewButton();
+            this.SYJCH6 = new AudioEffects.NewButton();
+            this.SPL6 = new AudioEffects.NewButton();
+            this.SYJCH3 = new AudioEffects.NewButton();
+            this.SPL3 = new AudioEffects.NewButton();
+            this.SYJCH5 = new AudioEffects.NewButton();
+            this.SPL5 = new AudioEffects.NewButton();
+            this.SYJCH2 = new AudioEffects.NewButton();
+            this.SPL2 = new AudioEffects.NewButton();
+            this.SYJCH1 = new AudioEffects.NewButton();
+            this.priority8 = new AudioEffects.NewButton();
+            this.priority7 = new AudioEffects.NewButton();
+            this.priority4 = new AudioEffects.NewButton();
+            this.priority6 = new AudioEffects.NewButton();
+            this.priority3 = new AudioEffects.NewButton();
+            this.priority5 = new AudioEffects.NewButton();
+            this.priority2 = new AudioEffects.NewButton();
+            this.priority1 = new AudioEffects.NewButton();
+            this.HBQ8 = new AudioEffects.NewButton();
+            this.HBQ7 = new AudioEffects.NewButton();
+            this.HBQ6 = new AudioEffects.NewButton();
+            this.HBQ5 = new AudioEffects.NewButton();
+            this.HBQ4 = new AudioEffects.NewButton();
+            this.HBQ3 = new AudioEffects.NewButton();
+            this.HBQ2 = new AudioEffects.NewButton();
+            this.HBQ1 = new AudioEffects.NewButton();
+            this.HYQ8 = new AudioEffects.NewButton();
+            this.HYQ7 = new AudioEffects.NewButton();
+            this.HYQ4 = new AudioEffects.NewButton();
+            this.HYQ6 = new AudioEffects.NewButton();
+            this.HYQ3 = new AudioEffects.NewButton();
+            this.HYQ5 = new AudioEffects.NewButton();
+            this.HYQ2 = new AudioEffects.NewButton();
+            this.HYQ1 = new AudioEffects.NewButton();
+            this.label165 = new System.Windows.Forms.Label();
+            this.label167 = new System.Windows.Forms.Label();
+            this.HbqTextCH1 = new AudioEffects.UserControl_CH();
+            this.nLabel1 = new AudioEffects.NLabel();
+            this.label164 = new System.Windows.Forms.Label();
+            this.label168 = new System.Windows.Forms.Label();
+            this.hbqsz7 = new AudioEffects.UserControl_Text();
+            this.hbqsz6 = new AudioEffects.UserControl_Text();
+            this.hbqsz5 = new AudioEffects.UserControl_Text();
+            this.hbqsz8 = new AudioEffects.UserControl_Text();
+            this.hbqsz4 = new AudioEffects.UserControl_Text();
+            this.hbqsz3 = new AudioEffects.UserControl_Text();
+            this.hbqsz2 = new AudioEffects.UserControl_Text();
+            this.hbqsz1 = new AudioEffects.UserControl_Text();
+            this.control_trackBarHbq8 = new AudioEffects.Control_trackBar();
+            this.control_trackBarHbq7 = new AudioEffects.Control_trackBar();
+            this.control_trackBarHbq6 = new AudioEffects.Control_trackBar();
+            this.control_trackBarHbq5 = new AudioEffects.Control_trackBar();
+            this.control_trackBarHbq4 = new AudioEffects.Control_trackBar();
+            this.control_trackBarHbq3 = new AudioEffects.Control_trackBar();
+            this.control_trackBarHbq2 = new AudioEffects.Control_trackBar();
+            this.control_trackBarHbq1 = new AudioEffects.Control_trackBar();
+            this.HbqTextCH8 = new AudioEffects.UserControl_CH();
+            this.nLabel21 = new AudioEffects.NLabel();
+            this.nLabel17 = new AudioEffects.NLabel();
+            this.nLabel18 = new AudioEffects.NLabel();
+            this.nLabel19 = new AudioEffects.NLabel();
+            this.nLabel20 = new AudioEffects.NLabel();
+            this.HbqTextCH7 = new AudioEffects.UserControl_CH();
+            this.nLabel24 = new AudioEffects.NLabel();
+            this.nLabel14 = new AudioEffects.NLabel();
+            this.nLabel15 = new AudioEffects.NLabel();
+            this.nLabel16 = new AudioEffects.NLabel();
+            this.HbqTextCH4 = new AudioEffects.UserControl_CH();
+            this.nLabel8 = new AudioEffects.NLabel();
+            this.nLabel5 = new AudioEffects.NLabel();
+            this.nLabel6 = new AudioEffects.NLabel();
+            this.nLabel7 = new AudioEffects.NLabel();
+            this.HbqTextCH6 = new AudioEffects.UserControl_CH();
+            this.nLabel23 = new AudioEffects.NLabel();
+            this.nLabel11 = new AudioEffects.NLabel();
+            this.nLabel12 = new AudioEffects.NLabel();
+            this.nLabel13 = new AudioEffects.NLabel();
+            this.HbqTextCH3 = new AudioEffects.UserControl_CH();
+            this.nLabel9 = new AudioEffects.NLabel();
+            this.nLabelHbqCH3 = new AudioEffects.NLabel();
+            this.nLabel4 = new AudioEffects.NLabel();
+            this.HbqTextCH5 = new AudioEffects.UserControl_CH();
+            this.nLabel22 = new AudioEffects.NLabel();
+            this.nLabelHbqCH5 = new AudioEffects.NLabel();
+            this.nLabel10 = new AudioEffects.NLabel();
+            this.HbqTextCH2 = new AudioEffects.UserControl_CH();
+            this.nLabel3 = new AudioEffects.NLabel();
+            this.nLabelHbqCH2 = new AudioEffects.NLabel();
+            this.nLabel2 = new AudioEffects.NLabel();
+            this.hyqkg1 = new AudioEffects.Hyqkg();
+            this.hyqkg8 = new AudioEffects.Hyqkg();
+            this.hyqkg7 = new AudioEffects.Hyqkg();
+            this.hyqkg4 = new AudioEffects.Hyqkg();
+            this.hyqkg6 = new AudioEffects.Hyqkg();
+            this.hyqkg3 = new AudioEffects.Hyqkg();
+            this.hyqkg5 = new AudioEffects.Hyqkg();
+            this.hyqkg2 = new AudioEffects.Hyqkg();
+            this.label169 = new System.Windows.Forms.Label();
+            this.HyqCH7 = new AudioEffects.UserControl_CH();
+            this.object_5a21a4a8_b9c3_409b_8ce3_7f63ea764a44 = new AudioEffects.NLabel();
+            this.HyqCH6 = new AudioEffects.UserControl_CH();
+            this.object_604dbcba_dd7f_4b9c_8b84_a5ea76ca61e5 = new AudioEffects.NLabel();
+            this.HyqCH5 = new AudioEffects.UserControl_CH();
+            this.object_32d5cd1b_0399_4f83_aa99_2f929071b4e2 = new AudioEffects.NLabel();
+            this.HyqCH4 = new AudioEffects.UserControl_CH();
+            this.object_fa2556ef_5e40_4cbe_b2ff_9ac81b669278 = new AudioEffects.NLabel();
+            this.HyqCH3 = new AudioEffects.UserControl_CH();
+            this.object_53efb24b_55f5_48fc_be68_f9e675234c24 = new AudioEffects.NLabel();
+            this.HyqCH8 = new AudioEffects.UserControl_CH();
+            this.object_ba51566f_b589_457b_aaae_faf752dc008a = new AudioEffects.NLabel();
+            this.HyqCH2 = new AudioEffects.UserControl_CH();
+            this.object_4ea4c262_e355_473c_b206_694d82d6f61c = new AudioEffects.NLabel();
+            this.HyqCH1 = new AudioEffects.UserControl_CH();
+            this.object_812c4c0d_f684_44e2_aca5_5d5468d4bcc6 = new AudioEffects.NLabel();
+            this.control_button9 = new AudioEffects.Control_button();
+            this.toolStripStatusLabel4 = new System.Windows.Forms.ToolStripStatusLabel();
+            this.statusStrip1.SuspendLayout();
+            this.toolStrip1.SuspendLayout();
+            this.menuStrip1.SuspendLayout();
+            this.panelZdzy.SuspendLayout();
+            this.panelnewhyqsz.SuspendLayout();
+            this.HyqCH7.SuspendLayout();
+            this.HyqCH6.SuspendLayout();
+            this.HyqCH5.SuspendLayout();
+            this.HyqCH4.SuspendLayout();
+            this.HyqCH3.SuspendLayout();
+            this.HyqCH8.SuspendLayout();
+            this.HyqCH2.SuspendLayout();
+            this.HyqCH1.SuspendLayout();
+            this.panel19.SuspendLayout();
+            this.HbqTextCH8.SuspendLayout();
+            this.HbqTextCH7.SuspendLayout();
+            this.HbqTextCH4.SuspendLayout();
+            this.HbqTextCH6.SuspendLayout();
+            this.HbqTextCH3.SuspendLayout();
+            this.HbqTextCH5.SuspendLayout();
+            this.HbqTextCH2.SuspendLayout();
+            this.HbqTextCH1.SuspendLayout();
+            this.panelnewYxglq.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox39)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox41)).BeginInit();
+            this.panelSyjkz.SuspendLayout();
+            this.panelnewtdsz.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox46)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox45)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox44)).BeginInit();
+            this.panelZm.SuspendLayout();
+            this.panelZm2.SuspendLayout();
+            this.panel18.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox33)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBox32)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // statusStrip1
+            // 
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripStatusLabel1,
+            this.toolStripStatusLabel2,
+            this.toolStripStatusLabel3,
+            this.toolStripStatusLabel4});
+            this.statusStrip1.Location = new System.Drawing.Point(0, 1182);
+            this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.Padding = new System.Windows.Forms.Padding(2, 0, 24, 0);
+            this.statusStrip1.Size = new System.Drawing.Size(1785, 32);
+            this.statusStrip1.TabIndex = 2;
+            this.statusStrip1.Text = "statusStrip1";
+            // 
+            // toolStripStatusLabel1
+            // 
+            this.toolStripStatusLabel1.Name = "toolStripStatusLabel1";
+            this.toolStripStatusLabel1.Size = new System.Drawing.Size(64, 25);
+            this.toolStripStatusLabel1.Text = "未登录";
+            // 
+            // toolStripStatusLabel2
+            // 
+            this.toolStripStatusLabel2.Name = "toolStripStatusLabel2";
+            this.toolStripStatusLabel2.Size = new System.Drawing.Size(64, 25);
+            this.toolStripStatusLabel2.Text = "未连接";
+            // 
+            // toolStripStatusLabel3
+            // 
+            this.toolStripStatusLabel3.Name = "toolStripStatusLabel3";
+            this.toolStripStatusLabel3.Size = new System.Drawing.Size(0, 25);
+            // 
+            // toolStripStatusLabel4
+            // 
+            this.toolStripStatusLabel4.Name = "toolStripStatusLabel4";
+            this.toolStripStatusLabel4.Size = new System.Drawing.Size(0, 25);
+            // 
+            // toolStrip1
+            // 
+            this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.打开OToolStripButton,
+            this.DownloadSToolStripButton,
+            this.toolStripSeparator6,
+            this.toolStripButtonconnect,
+            this.toolStripButtonbreak});
+            this.toolStrip1.Location = new System.Drawing.Point(0, 36);
+            this.toolStrip1.Name = "toolStrip1";
+            this.toolStrip1.Size = new System.Drawing.Size(1785, 26);
+            this.toolStrip1.TabIndex = 1;
+            this.toolStrip1.Text = "toolStrip1";
+            this.toolStrip1.SizeChanged += new System.EventHandler(this.toolStrip1_SizeChanged);
+            // 
+            // 打开OToolStripButton
+            // 
+            this.打开OToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.打开OToolStripButton.Enabled = false;
+            this.打开OToolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("打开OToolStripButton.Image")));
+            this.打开OToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.打开OToolStripButton.Name = "打开OToolStripButton";
+            this.打开OToolStripButton.Size = new System.Drawing.Size(23, 23);
+            this.打开OToolStripButton.Text = "打开";
+            this.打开OToolStripButton.Click += new System.EventHandler(this.buttonUpload_Click);
+            // 
+            // DownloadSToolStripButton
+            // 
+            this.DownloadSToolStripButton.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.DownloadSToolStripButton.Enabled = false;
+            this.DownloadSToolStripButton.Image = ((System.Drawing.Image)(resources.GetObject("DownloadSToolStripButton.Image")));
+            this.DownloadSToolStripButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.DownloadSToolStripButton.Name = "DownloadSToolStripButton";
+            this.DownloadSToolStripButton.Size = new System.Drawing.Size(23, 23);
+            this.DownloadSToolStripButton.Text = "保存";
+            this.DownloadSToolStripButton.Click += new System.EventHandler(this.DownloadSToolStripButton_Click);
+            // 
+            // toolStripSeparator6
+            // 
+            this.toolStripSeparator6.Name = "toolStripSeparator6";
+            this.toolStripSeparator6.Size = new System.Drawing.Size(6, 26);
+            // 
+            // toolStripButtonconnect
+            // 
+            this.toolStripButtonconnect.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripButtonconnect.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonconnect.Image")));
+            this.toolStripButtonconnect.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButtonconnect.Name = "toolStripButtonconnect";
+            this.toolStripButtonconnect.Size = new System.Drawing.Size(23, 23);
+            this.toolStripButtonconnect.Text = "连接";
+            this.toolStripButtonconnect.Click += new System.EventHandler(this.toolStripButtonconnect_Click);
+            // 
+            // toolStripButtonbreak
+            // 
+            this.toolStripButtonbreak.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.toolStripButtonbreak.Enabled = false;
+            this.toolStripButtonbreak.Image = ((System.Drawing.Image)(resources.GetObject("toolStripButtonbreak.Image")));
+            this.toolStripButtonbreak.ImageTransparentColor = System.Drawing.Color.Magenta;
+            this.toolStripButtonbreak.Name = "toolStripButtonbreak";
+            this.toolStripButtonbreak.Size = new System.Drawing.Size(23, 23);
+            this.toolStripButtonbreak.Text = "断开";
+            this.toolStripButtonbreak.Click += new System.EventHandler(this.toolStripButtonbreak_Click);
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.文件FToolStripMenuItem,
+            this.编辑EToolStripMenuItem,
+            this.DeviceTToolStripMenuItem,
+            this.帮助HToolStripMenuItem});
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Size = new System.Drawing.Size(1785, 36);
+            this.menuStrip1.TabIndex = 0;
+            this.menuStrip1.Text = "menuStrip1";
+            // 
+            // 文件FToolStripMenuItem
+            // 
+            this.文件FToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.打开OToolStripMenuItem,
+            this.toolStripSeparator,
+            this.保存SToolStripMenuItem,
+            this.另存为AToolStripMenuItem,
+            this.toolStripMenuItem_Chinese,
+            this.toolStripMenuItem_English,
+            this.toolStripSeparator1,
+            this.退出XToolStripMenuItem});
+            this.文件FToolStripMenuItem.Name = "文件FToolStripMenuItem";
+            this.文件FToolStripMenuItem.Size = new System.Drawing.Size(84, 32);
+            this.文件FToolStripMenuItem.Text = "文件(&F)";
+            // 
+            // 打开OToolStripMenuItem
+            // 
+            this.打开OToolStripMenuItem.Enabled = false;
+            this.打开OToolStripMenuItem.Name = "打开OToolStripMenuItem";
+            this.打开OToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.打开OToolStripMenuItem.Text = "打开(&O)";
+            this.打开OToolStripMenuItem.Click += new System.EventHandler(this.buttonUpload_Click);
+            // 
+            // toolStripSeparator
+            // 
+            this.toolStripSeparator.Name = "toolStripSeparator";
+            this.toolStripSeparator.Size = new System.Drawing.Size(221, 6);
+            // 
+            // 保存SToolStripMenuItem
+            // 
+            this.保存SToolStripMenuItem.Enabled = false;
+            this.保存SToolStripMenuItem.Name = "保存SToolStripMenuItem";
+            this.保存SToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.保存SToolStripMenuItem.Text = "保存(&S)";
+            this.保存SToolStripMenuItem.Click += new System.EventHandler(this.DownloadSToolStripButton_Click);
+            // 
+            // 另存为AToolStripMenuItem
+            // 
+            this.另存为AToolStripMenuItem.Enabled = false;
+            this.另存为AToolStripMenuItem.Name = "另存为AToolStripMenuItem";
+            this.另存为AToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.另存为AToolStripMenuItem.Text = "另存为(&A)";
+            this.另存为AToolStripMenuItem.Click += new System.EventHandler(this.DownloadSToolStripButton_Click);
+            // 
+            // toolStripMenuItem_Chinese
+            // 
+            this.toolStripMenuItem_Chinese.Name = "toolStripMenuItem_Chinese";
+            this.toolStripMenuItem_Chinese.Size = new System.Drawing.Size(224, 34);
+            this.toolStripMenuItem_Chinese.Text = "中文";
+            this.toolStripMenuItem_Chinese.Click += new System.EventHandler(this.UserCToolStripMenuItem_Click);
+            // 
+            // toolStripMenuItem_English
+            // 
+            this.toolStripMenuItem_English.Name = "toolStripMenuItem_English";
+            this.toolStripMenuItem_English.Size = new System.Drawing.Size(224, 34);
+            this.toolStripMenuItem_English.Text = "English";
+            this.toolStripMenuItem_English.Click += new System.EventHandler(this.UserCToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator1
+            // 
+            this.toolStripSeparator1.Name = "toolStripSeparator1";
+            this.toolStripSeparator1.Size = new System.Drawing.Size(221, 6);
+            // 
+            // 退出XToolStripMenuItem
+            // 
+            this.退出XToolStripMenuItem.Name = "退出XToolStripMenuItem";
+            this.退出XToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.退出XToolStripMenuItem.Text = "退出(&E)";
+            this.退出XToolStripMenuItem.Click += new System.EventHandler(this.UserCToolStripMenuItem_Click);
+            // 
+            // 编辑EToolStripMenuItem
+            // 
+            this.编辑EToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.DeviceAToolStripMenuItem,
+            this.toolStripSeparator3,
+            this.ConnectToolStripMenuItem,
+            this.BreakToolStripMenuItem,
+            this.toolStripSeparator4,
+            this.进入操作模式ToolStripMenuItem});
+            this.编辑EToolStripMenuItem.Name = "编辑EToolStripMenuItem";
+            this.编辑EToolStripMenuItem.Size = new System.Drawing.Size(134, 32);
+            this.编辑EToolStripMenuItem.Text = "本地设置(&L)";
+            // 
+            // DeviceAToolStripMenuItem
+            // 
+            this.DeviceAToolStripMenuItem.Name = "DeviceAToolStripMenuItem";
+            this.DeviceAToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.DeviceAToolStripMenuItem.Text = "设备列表(&D)";
+            this.DeviceAToolStripMenuItem.Click += new System.EventHandler(this.UserCToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator3
+            // 
+            this.toolStripSeparator3.Name = "toolStripSeparator3";
+            this.toolStripSeparator3.Size = new System.Drawing.Size(221, 6);
+            // 
+            // ConnectToolStripMenuItem
+            // 
+            this.ConnectToolStripMenuItem.Name = "ConnectToolStripMenuItem";
+            this.ConnectToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.ConnectToolStripMenuItem.Text = "连接(&C)";
+            this.ConnectToolStripMenuItem.Click += new System.EventHandler(this.toolStripButtonconnect_Click);
+            // 
+            // BreakToolStripMenuItem
+            // 
+            this.BreakToolStripMenuItem.Enabled = false;
+            this.BreakToolStripMenuItem.Name = "BreakToolStripMenuItem";
+            this.BreakToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.BreakToolStripMenuItem.Text = "断开(&U)";
+            this.BreakToolStripMenuItem.Click += new System.EventHandler(this.toolStripButtonbreak_Click);
+            // 
+            // toolStripSeparator4
+            // 
+            this.toolStripSeparator4.Name = "toolStripSeparator4";
+            this.toolStripSeparator4.Size = new System.Drawing.Size(221, 6);
+            // 
+            // 进入操作模式ToolStripMenuItem
+            // 
+            this.进入操作模式ToolStripMenuItem.Enabled = false;
+            this.进入操作模式ToolStripMenuItem.Name = "进入操作模式ToolStripMenuItem";
+            this.进入操作模式ToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.进入操作模式ToolStripMenuItem.Text = "操作模式";
+            this.进入操作模式ToolStripMenuItem.Click += new System.EventHandler(this.进入操作模式ToolStripMenuItem_Click);
+            // 
+            // DeviceTToolStripMenuItem
+            // 
+            this.DeviceTToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.UserMToolStripMenuItem,
+            this.toolStripSeparator8,
+            this.SceceMToolStripMenuItem,
+            this.networkMToolStripMenuItem,
+            this.serialToolStripMenuItem,
+            this.toolStripSeparator2,
+            this.gpioToolStripMenuItem,
+            this.VoiceTraceMenuItem});
+            this.DeviceTToolStripMenuItem.Name = "DeviceTToolStripMenuItem";
+            this.DeviceTToolStripMenuItem.Size = new System.Drawing.Size(134, 32);
+            this.DeviceTToolStripMenuItem.Text = "设备设置(&D)";
+            // 
+            // UserMToolStripMenuItem
+            // 
+            this.UserMToolStripMenuItem.Enabled = false;
+            this.UserMToolStripMenuItem.Name = "UserMToolStripMenuItem";
+            this.UserMToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.UserMToolStripMenuItem.Text = "用户管理(&U)";
+            this.UserMToolStripMenuItem.Click += new System.EventHandler(this.UserCToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator8
+            // 
+            this.toolStripSeparator8.Name = "toolStripSeparator8";
+            this.toolStripSeparator8.Size = new System.Drawing.Size(221, 6);
+            // 
+            // SceceMToolStripMenuItem
+            // 
+            this.SceceMToolStripMenuItem.Enabled = false;
+            this.SceceMToolStripMenuItem.Name = "SceceMToolStripMenuItem";
+            this.SceceMToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.SceceMToolStripMenuItem.Text = "场景管理(&S)";
+            this.SceceMToolStripMenuItem.Click += new System.EventHandler(this.UserCToolStripMenuItem_Click);
+            // 
+            // networkMToolStripMenuItem
+            // 
+            this.networkMToolStripMenuItem.Enabled = false;
+            this.networkMToolStripMenuItem.Name = "networkMToolStripMenuItem";
+            this.networkMToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.networkMToolStripMenuItem.Text = "网络设置(&N)";
+            this.networkMToolStripMenuItem.Click += new System.EventHandler(this.UserCToolStripMenuItem_Click);
+            // 
+            // serialToolStripMenuItem
+            // 
+            this.serialToolStripMenuItem.Enabled = false;
+            this.serialToolStripMenuItem.Name = "serialToolStripMenuItem";
+            this.serialToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.serialToolStripMenuItem.Text = "串口设置(&P)";
+            this.serialToolStripMenuItem.Click += new System.EventHandler(this.UserCToolStripMenuItem_Click);
+            // 
+            // toolStripSeparator2
+            // 
+            this.toolStripSeparator2.Name = "toolStripSeparator2";
+            this.toolStripSeparator2.Size = new System.Drawing.Size(221, 6);
+            // 
+            // gpioToolStripMenuItem
+            // 
+            this.gpioToolStripMenuItem.Enabled = false;
+            this.gpioToolStripMenuItem.Name = "gpioToolStripMenuItem";
+            this.gpioToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.gpioToolStripMenuItem.Text = "GPIO设置(&G)";
+            this.gpioToolStripMenuItem.Click += new System.EventHandler(this.UserCToolStripMenuItem_Click);
+            // 
+            // VoiceTraceMenuItem
+            // 
+            this.VoiceTraceMenuItem.Enabled = false;
+            this.VoiceTraceMenuItem.Name = "VoiceTraceMenuItem";
+            this.VoiceTraceMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.VoiceTraceMenuItem.Text = "语音跟踪(&V)";
+            this.VoiceTraceMenuItem.Click += new System.EventHandler(this.UserCToolStripMenuItem_Click);
+            // 
+            // 帮助HToolStripMenuItem
+            // 
+            this.帮助HToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.关于AToolStripMenuItem});
+            this.帮助HToolStripMenuItem.Name = "帮助HToolStripMenuItem";
+            this.帮助HToolStripMenuItem.Size = new System.Drawing.Size(84, 32);
+            this.帮助HToolStripMenuItem.Text = "帮助(&H)";
+            this.帮助HToolStripMenuItem.Click += new System.EventHandler(this.帮助HToolStripMenuItem_Click);
+            // 
+            // 关于AToolStripMenuItem
+            // 
+            this.关于AToolStripMenuItem.Name = "关于AToolStripMenuItem";
+            this.关于AToolStripMenuItem.Size = new System.Drawing.Size(224, 34);
+            this.关于AToolStripMenuItem.Text = "关于(&C)...";
+            this.关于AToolStripMenuItem.Click += new System.EventHandler(this.关于AToolStripMenuItem_Click);
+            // 
+            // openFileDialog1
+            // 
+            this.openFileDialog1.Filter = "(*.dat)|*.dat";
+            // 
+            // saveFileDialog1
+            // 
+            this.saveFileDialog1.Filter = "(*.dat)|*.dat";
+            // 
+            // timer1
+            // 
+            this.timer1.Tick += new System.EventHandler(this.timer1_Tick);
+            // 
+            // timer2
+            // 
+            this.timer2.Tick += new System.EventHandler(this.timer2_Tick);
+            // 
+            // listBox1
+            // 
+            this.listBox1.FormattingEnabled = true;
+            this.listBox1.ItemHeight = 24;
+            this.listBox1.Location = new System.Drawing.Point(1850, 600);
+            this.listBox1.Margin = new System.Windows.Forms.Padding(5);
+            this.listBox1.Name = "listBox1";
+            this.listBox1.Size = new System.Drawing.Size(210, 196);
+            this.listBox1.TabIndex = 552;
+            this.listBox1.Visible = false;
+            // 
+            // progressBar1
+            // 
+            this.progressBar1.Location = new System.Drawing.Point(1300, 5);
+            this.progressBar1.Margin = new System.Windows.Forms.Padding(5);
+            this.progressBar1.Name = "progressBar1";
+            this.progressBar1.Size = new System.Drawing.Size(460, 26);
+            this.progressBar1.TabIndex = 551;
+            this.progressBar1.Visible = false;
+            // 
+            // panelZdzy
+            // 
+            this.panelZdzy.Controls.Add(this.upDown5);
+            this.panelZdzy.Controls.Add(this.chChoose3);
+            this.panelZdzy.Controls.Add(this.userControl_Choose4);
+            this.panelZdzy.Controls.Add(this.control_trackBarzdzyfhsj);
+            this.panelZdzy.Controls.Add(this.control_trackBarzdzyqdsj);
+            this.panelZdzy.Controls.Add(this.control_trackBarzdzyfz);
+            this.panelZdzy.Controls.Add(this.control_trackBarzdzybl);
+            this.panelZdzy.Controls.Add(this.control_trackBarzdzymbdp);
+            this.panelZdzy.Controls.Add(this.control_trackBarzdzysrdp);
+            this.panelZdzy.Controls.Add(this.userControl_Buttonzdzyjy);
+            this.panelZdzy.Controls.Add(this.userControl_Textzdzyhfsj);
+            this.panelZdzy.Controls.Add(this.userControl_Textzdzyqdsj);
+            this.panelZdzy.Controls.Add(this.userControl_Textzdzybl);
+            this.panelZdzy.Controls.Add(this.userControl_Textzdzymbdp);
+            this.panelZdzy.Controls.Add(this.userControl_Textzdzysrdp);
+            this.panelZdzy.Controls.Add(this.userControl_Textzdzyfz);
+            this.panelZdzy.Controls.Add(this.control_buttonzdztzt);
+            this.panelZdzy.Controls.Add(this.label148);
+            this.panelZdzy.Controls.Add(this.label30);
+            this.panelZdzy.Controls.Add(this.label80);
+            this.panelZdzy.Controls.Add(this.label28);
+            this.panelZdzy.Controls.Add(this.label43);
+            this.panelZdzy.Controls.Add(this.label40);
+            this.panelZdzy.Controls.Add(this.label38);
+            this.panelZdzy.Controls.Add(this.label42);
+            this.panelZdzy.Controls.Add(this.label39);
+            this.panelZdzy.Controls.Add(this.label36);
+            this.panelZdzy.Controls.Add(this.label29);
+            this.panelZdzy.Controls.Add(this.label79);
+            this.panelZdzy.Controls.Add(this.label27);
+            this.panelZdzy.Controls.Add(this.label144);
+            this.panelZdzy.Controls.Add(this.label145);
+            this.panelZdzy.Controls.Add(this.label146);
+            this.panelZdzy.Controls.Add(this.label19);
+            this.panelZdzy.Controls.Add(this.label147);
+            this.panelZdzy.Location = new System.Drawing.Point(0, 623);
+            this.panelZdzy.Margin = new System.Windows.Forms.Padding(5);
+            this.panelZdzy.Name = "panelZdzy";
+            this.panelZdzy.Size = new System.Drawing.Size(1802, 782);
+            this.panelZdzy.TabIndex = 600;
+            this.panelZdzy.Click += new System.EventHandler(this.panelZm2_Click);
+            // 
+            // upDown5
+            // 
+            this.upDown5._Text = null;
+            this.upDown5.Combobox_temp = 0;
+            this.upDown5.Combobox_text = new string[] { "CH 1", "CH 2", "CH 3", "CH 4", "CH 5", "CH 6", "CH 7", "CH 8" };
+            this.upDown5.Location = new System.Drawing.Point(410, 188);
+            this.upDown5.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
+            this.upDown5.Name = "upDown5";
+            this.upDown5.Size = new System.Drawing.Size(175, 52);
+            this.upDown5.TabIndex = 620;
+            this.upDown5.ComboboxChanged += new AudioEffects.UpDown.ComboboxChangedEventHandler(this.upDown5_ComboboxChanged);
+            // 
+            // chChoose3
+            // 
+            this.chChoose3._font = null;
+            this.chChoose3.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.chChoose3.Combobox_temp = 0;
+            this.chChoose3.Length = 8;
+            this.chChoose3.Location = new System.Drawing.Point(2404, 354);
+            this.chChoose3.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
+            this.chChoose3.Name = "chChoose3";
+            this.chChoose3.NameList = new string[] { "CH 1", "CH 1", "CH 1", "CH 1", "CH 1", "CH 1", "CH 1", "CH 1" };
+            this.chChoose3.Size = new System.Drawing.Size(210, 294);
+            this.chChoose3.Strheight = 0D;
+            this.chChoose3.TabIndex = 614;
+            this.chChoose3.Textheight = 0;
+            this.chChoose3.Visible = false;
+            this.chChoose3.change += new AudioEffects.CHChoose.Changevalue(this.chChoose3_change);
+            // 
+            // userControl_Choose4
+            // 
+            this.userControl_Choose4._Text = null;
+            this.userControl_Choose4.BackColor = System.Drawing.Color.Transparent;
+            this.userControl_Choose4.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.userControl_Choose4.Combobox_jz = 20;
+            this.userControl_Choose4.Combobox_temp = 0;
+            this.userControl_Choose4.Combobox_text = new string[] { "无选择", "通道 1", "通道 2", "通道 3", "通道 4", "通道 5", "通道 6", "通道 7", "通道 8" };
+            this.userControl_Choose4.Location = new System.Drawing.Point(1838, 93);
+            this.userControl_Choose4.Margin = new System.Windows.Forms.Padding(10, 9, 10, 9);
+            this.userControl_Choose4.Name = "userControl_Choose4";
+            this.userControl_Choose4.Size = new System.Drawing.Size(270, 98);
+        }
     }
 }
