@@ -177,8 +177,8 @@ namespace AudioEffects
         public void ceshi()
         {
             user_pin();
-            // Raises FGQ directly; ceshi2 does the same work without raising it.
-            FGQ();
+            // Raises FGQ through OnFGQ; ceshi2 does the same work without raising it.
+            OnFGQ();
             this.Invalidate();
         }
         /// <summary>

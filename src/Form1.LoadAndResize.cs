@@ -334,7 +334,7 @@ namespace AudioEffects
                 while (true)
                 {
 
-                    PingReply pr = ip.Send(member_variable.ipstr[0] + member_variable.ipstr[1] + member_variable.ipstr[2] + c.ToString());
+                    PingReply pr = ip.Send(member_variable.ipstr[0] + "." + member_variable.ipstr[1] + "." + member_variable.ipstr[2] + "." + c.ToString());
                     if (pr.Status == System.Net.NetworkInformation.IPStatus.Success)
                     {
                         c--;

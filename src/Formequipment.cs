@@ -120,9 +120,11 @@ namespace AudioEffects
                 catch(Exception e3)
                 {
                     MessageBox.Show("333: "+e3.ToString());
-                    // If joining the multicast group fails, the next port up is tried. This
-                    // recurses until a join succeeds, with one message box per failure.
-                    ipep1_1178();
+                    // If joining fails because the port could not be bound, the next port up is
+                    // tried, until a bind succeeds. A join that fails on a bound socket (a bad local
+                    // address) fails on every port, so it is not retried.
+                    if (!server3.Client.IsBound)
+                        ipep1_1178();
                 }
                 open_flag = false;
             }
@@ -246,7 +248,8 @@ namespace AudioEffects
             catch (Exception e3)
             {
                 MessageBox.Show("3333: " + e3.ToString());
-                ipep1_1178();
+                if (!server3.Client.IsBound)
+                    ipep1_1178();
             }
         }
 
@@ -358,9 +361,13 @@ namespace AudioEffects
                             // false.
                             for (int k = 0; k < 100; k++)
                             { if (!server_flag) { break; } System.Threading.Thread.Sleep(50); }
-                            if (data_11.Length > 140)
+                            // The receive callback has read every reply of this search into the table
+                            // (index counts them); here the list only shows them.
+                            if (index > 0)
                             {
-                                Equipment_data();
+                                loadData(initdata.Equipment);
+                                listView1.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
+                                listView1.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
                                 break;
                             }
                             else
@@ -422,18 +429,16 @@ namespace AudioEffects
                     int m = 0, count = 0;
                     System.Threading.Thread.Sleep(3);
                     string strp ="";
-                    // From the second reply on, the table is rebuilt from the row before plus a
-                    // new blank six-field row whose first field is its index.
+                    // From the second reply on, the table keeps the rows before and gets a new
+                    // blank six-field row whose first field is its index.
                     if (index > 0)
                     {
-                        string[] previous = initdata.Equipment[index - 1];
-                        initdata.Equipment = new string[][]{
-                        previous, new string[] {index.ToString(), "", "", "", "", ""} };
-                        initdata.Equipment[index - 1] = previous;
+                        Array.Resize(ref initdata.Equipment, index + 1);
+                        initdata.Equipment[index] = new string[] {index.ToString(), "", "", "", "", ""};
                     }
                     initdata.Equipment[index][1] = "";
                     initdata.Equipment[index][2] = "";
-                    initdata.em[0] = "";
+                    initdata.em[index] = "";
                     while (data_11[72 + m] != 0)
                     {
                         initdata.Equipment[index][1] += Emdata(data_11[72 + m]);
@@ -469,20 +474,25 @@ namespace AudioEffects
                         m++;
                     }
                     m = 0;
-                    // Bytes from offset 156 up to a zero byte go into initdata.em[0].
+                    // Bytes from offset 156 up to a zero byte go into the row's own slot of initdata.em.
                     while (data_11[156 + m] != 0)
                     {
-                        initdata.em[0] += Emdata(data_11[156 + m]);
+                        initdata.em[index] += Emdata(data_11[156 + m]);
                         m++;
                     }
                     // The list is filled and sized on the window's thread only: text measured from the
-                    // receive thread while the window draws crashes Mono's drawing library.
-                    if (!this.InvokeRequired)
+                    // receive thread while the window draws crashes Mono's drawing library. A reply
+                    // read on the receive thread is shown through BeginInvoke.
+                    MethodInvoker show = delegate
                     {
                         loadData(initdata.Equipment);
                         listView1.AutoResizeColumns(ColumnHeaderAutoResizeStyle.ColumnContent);
                         listView1.AutoResizeColumns(ColumnHeaderAutoResizeStyle.HeaderSize);
-                    }
+                    };
+                    if (this.InvokeRequired)
+                        this.BeginInvoke(show);
+                    else
+                        show();
                     index++;
                 }
                 catch (Exception e)

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -150,6 +151,8 @@ namespace AudioEffects.Tests
                 app.Ui(() => list.Close());
                 lock (lines) Assert.True(rows.Contains("10.77.0.2 allow") && lines.Any(l => l.StartsWith("SEARCH from 10.77.0.1")),
                     "list: " + string.Join(", ", rows) + "; stand-in: " + string.Join(", ", lines));
+                // the one reply is read once: no second row of the same device
+                Assert.Equal(1, initdata.Equipment.Count(r => r[1] == "10.77.0.2"));
             }
             finally
             {
@@ -160,6 +163,67 @@ namespace AudioEffects.Tests
             }
         }
 
+        [Fact]
+        public void A_join_that_fails_on_the_local_address_tries_no_further_port()
+        {
+            var list = app.Field<Formequipment>("anotherequipment");
+            FieldInfo port = App.Find(typeof(Formequipment), "ipep_1178"), end = App.Find(typeof(Formequipment), "ipep1");
+            object p = port.GetValue(null), e = end.GetValue(list);
+            UdpClient socket = Formequipment.server3;
+            string ipget = member_variable.ipget_ok;
+            try
+            {
+                member_variable.ipget_ok = "";
+                app.Later(() => typeof(Formequipment).GetMethod("ipep1_1178", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(list, null));
+                Assert.StartsWith("3333", app.CloseBox());
+                Assert.Null(app.WaitForm("MessageBoxForm", 2000));
+            }
+            finally
+            {
+                member_variable.ipget_ok = ipget; // a retry still under way joins now and ends
+                if (app.WaitForm("MessageBoxForm", 1000) != null) app.CloseBox();
+                if (Formequipment.server3 != socket) Formequipment.server3.Close();
+                Formequipment.server3 = socket;
+                port.SetValue(null, p);
+                end.SetValue(list, e);
+            }
+        }
+
+        /// <summary>A discovery reply: IP at [72], mask at [140], gateway at [156].</summary>
+        static byte[] Reply(string ip, string gateway)
+        {
+            var r = new byte[256];
+            r[1] = 1;
+            foreach (var t in new[] { Tuple.Create(72, ip), Tuple.Create(140, "255.255.255.0"), Tuple.Create(156, gateway) })
+                for (int i = 0; i < t.Item2.Length; i++) r[t.Item1 + i] = (byte)t.Item2[i];
+            return r;
+        }
+
+        [Fact]
+        public void Replies_read_on_the_receive_thread_list_every_device_with_its_own_gateway()
+        {
+            var list = app.Field<Formequipment>("anotherequipment");
+            var view = app.Ui(() => { list.Handle.ToString(); return (ListView)list.Controls.Find("listView1", true)[0]; });
+            var index = App.Find(typeof(Formequipment), "index");
+            string[][] table = initdata.Equipment;
+            string[] em = (string[])initdata.em.Clone();
+            byte[] last = Formequipment.data_11;
+            try
+            {
+                app.Ui(() => index.SetValue(list, 0));
+                // on this thread, as ReceiveCallback does
+                for (int i = 0; i < 3; i++)
+                {
+                    Formequipment.data_11 = Reply("10.0.0." + (2 + i), "10.0.0." + (100 + i));
+                    list.Equipment_data();
+                }
+                Assert.Equal(new[] { "10.0.0.2", "10.0.0.3", "10.0.0.4" }, initdata.Equipment.Select(r => r[1]));
+                Assert.Equal(new[] { "10.0.0.100", "10.0.0.101", "10.0.0.102" }, initdata.em.Take(3));
+                Assert.True(Until(() => app.Ui(() => view.Items.Count == 3)), "the list shows " + app.Ui(() => view.Items.Count) + " rows");
+            }
+            finally { initdata.Equipment = table; initdata.em = em; Formequipment.data_11 = last; }
+        }
+
         [Theory]
         [InlineData(true, "allow")]
         [InlineData(false, "refuse")]
@@ -167,10 +231,7 @@ namespace AudioEffects.Tests
         {
             string[] s = member_variable.ipstr;
             string ip = s[0] + "." + s[1] + "." + (sameSegment ? s[2] : (int.Parse(s[2]) + 1).ToString()) + ".200";
-            var r = new byte[256];
-            r[1] = 1;
-            foreach (var t in new[] { Tuple.Create(72, ip), Tuple.Create(140, "255.255.255.0"), Tuple.Create(156, "10.0.0.1") })
-                for (int i = 0; i < t.Item2.Length; i++) r[t.Item1 + i] = (byte)t.Item2[i];
+            var r = Reply(ip, "10.0.0.1");
             var list = app.Field<Formequipment>("anotherequipment");
             string[] row = (string[])initdata.Equipment[0].Clone();
             byte[] last = Formequipment.data_11;
